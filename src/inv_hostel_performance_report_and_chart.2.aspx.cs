@@ -1,0 +1,480 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Drawing;
+using System.Web.UI.DataVisualization.Charting;
+public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Page
+{
+   
+    DataTable ds = new DataTable();
+    DataTable ds1 = new DataTable();
+    DAccess2 da1 = new DAccess2();
+    DAccess2 dacess = new DAccess2();
+    DataSet ds2 = new DataSet();
+    ReuasableMethods rs = new ReuasableMethods();
+
+    #region Chart
+
+    /// <summary>
+    /// This removes the series and cached axis values and empties the host div, so the next draw
+    /// starts blank.
+    /// </summary>
+    private void Clear_Chart()
+    {
+        Chart3.Series.Clear();
+        Chart3.ResetAutoValues();
+        vensupplierhistoryDiv.Controls.Clear();
+    }
+
+
+    Chart chart = new Chart();
+
+    string Session_item = string.Empty;
+    string Session_Supplier = string.Empty;
+
+    #endregion
+
+    /// <summary>
+    /// The lists and defaults are filled only on the first request, so postbacks keep the user's
+    /// ticks and dates.
+    /// </summary>
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            string vendorname = "select distinct M.MessMaster_Code,M.MessMaster_Name from MessMaster M";
+            BindToDropDown(ddlvendorname, vendorname, "MessMaster_Code", "MessMaster_Name");
+
+            string Session = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
+            BindToDropDown(ddlsession, Session, "Session_PK", "Session_Name");
+
+
+
+            string Item = "select M.MessMaster_PK,M.MessMaster_Name from MessMaster M order by M.MessMaster_Name asc ";
+            BindToDropDown(ddlitem, Item, "MessMaster_Code", "MessMaster_Name");
+
+            string cmd = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
+            BindDropDownList(lstsession, cmd, "Session_Name", "Session_PK");
+            string cmd1 = "select MessMaster_code,MessMaster_name from MessMaster";
+            BindDropDownList(lstitem, cmd1, "MessMaster_name", "MessMaster_code");
+
+            // A "/" in a format string is replaced by the culture's date separator, so any '-'
+            // produced that way is turned back into '/'.
+            fromdate.Text = System.DateTime.Now.ToString("dd/MM/yyyy").Replace('-', '/');
+            todate.Text = System.DateTime.Now.ToString("dd/MM/yyyy").Replace('-', '/');
+
+            // These sizes set in code take the place of the width declared in the markup.
+            Chart3.Width = 960;
+            Chart3.Height = 300;
+        }
+    }
+
+    /// <summary>
+    /// Select All either ticks every item and shows the total, or clears every item and resets the
+    /// label.
+    /// </summary>
+    protected void chkpop5from_checkedchange(object sender, EventArgs e)
+    {
+        if (chkpop5from.Checked == true)
+        {
+            for (int i = 0; i < chkitem.Items.Count; i++)
+            {
+                chkitem.Items[i].Selected = true;
+            }
+            txtitem.Text = "Vendor(" + (chkitem.Items.Count) + ")";
+        }
+        else
+        {
+            for (int i = 0; i < chkitem.Items.Count; i++)
+            {
+                chkitem.Items[i].Selected = false;
+            }
+            txtitem.Text = "--Select--";
+        }
+    }
+
+    /// <summary>
+    /// Same all-or-none rule, for the supplier list.
+    /// </summary>
+    protected void chk_pop5to_checkedchange(object sender, EventArgs e)
+    {
+        if (chkpop5to.Checked == true)
+        {
+            for (int i = 0; i < chkSupplier.Items.Count; i++)
+            {
+                chkSupplier.Items[i].Selected = true;
+            }
+            txtSupplier.Text = "Vendor(" + (chkSupplier.Items.Count) + ")";
+        }
+        else
+        {
+            for (int i = 0; i < chkSupplier.Items.Count; i++)
+            {
+                chkSupplier.Items[i].Selected = false;
+            }
+            txtSupplier.Text = "--Select--";
+        }
+    }
+
+
+    /// <summary>
+    /// Same all-or-none rule, for the session list.
+    /// </summary>
+    protected void chk_pop5sess_checkedchange(object sender, EventArgs e)
+    {
+        if (chkpop5sess.Checked == true)
+        {
+            for (int i = 0; i < chksess.Items.Count; i++)
+            {
+                chksess.Items[i].Selected = true;
+            }
+            txtsess.Text = "Session(" + chksess.Items.Count + ")";
+        }
+        else
+        {
+            for (int i = 0; i < chksess.Items.Count; i++)
+            {
+                chksess.Items[i].Selected = false;
+            }
+            txtsess.Text = "--Select--";
+        }
+    }
+
+    /// <summary>
+    /// This recounts the ticked sessions on every change. The label shows "Session(n)", or
+    /// "--Select--" when nothing is ticked. Select All is cleared first and ticked again only when
+    /// every item is selected.
+    /// </summary>
+    protected void chklst_pop5sess_Change(object sender, EventArgs e)
+    {
+        txtsess.Text = "--Select--";
+        chkpop5sess.Checked = false;
+        int cout = 0;
+        for (int i = 0; i < chksess.Items.Count; i++)
+        {
+            if (chksess.Items[i].Selected == true)
+            {
+                cout = cout + 1;
+                if (cout == 1)
+                {
+                    txtsess.Text = "Session(" + cout + ")";
+                }
+                else
+                {
+                    txtsess.Text = "Session(" + cout + ")";
+                }
+            }
+            if (cout == 0)
+            {
+                txtsess.Text = "--Select--";
+            }
+            if (cout == chksess.Items.Count)
+            {
+                chkpop5sess.Checked = true;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Same counting rule as the session list, for the hostel list and its "Hostel(n)" label.
+    /// </summary>
+    protected void chklst_pop6hostel_Change(object sender, EventArgs e)
+    {
+        txtpop6hos.Text = "--Select--";
+        chkpop6hos.Checked = false;
+        int cout = 0;
+        for (int i = 0; i < chklstpop6hos.Items.Count; i++)
+        {
+            if (chklstpop6hos.Items[i].Selected == true)
+            {
+                cout = cout + 1;
+                if (cout == 1)
+                {
+                    txtpop6hos.Text = "Hostel(" + cout + ")";
+                }
+                else
+                {
+                    txtpop6hos.Text = "Hostel(" + cout + ")";
+                }
+            }
+            if (cout == 0)
+            {
+                txtpop6hos.Text = "--Select--";
+            }
+            if (cout == chklstpop6hos.Items.Count)
+            {
+                chkpop6hos.Checked = true;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Same all-or-none rule, for the popup's hostel list.
+    /// </summary>
+    protected void chkpop6hostel_checkedchange(object sender, EventArgs e)
+    {
+        if (chkpop6hos.Checked == true)
+        {
+            for (int i = 0; i < chklstpop6hos.Items.Count; i++)
+            {
+                chklstpop6hos.Items[i].Selected = true;
+            }
+            txtpop6hos.Text = "Hostel(" + (chklstpop6hos.Items.Count) + ")";
+        }
+        else
+        {
+            for (int i = 0; i < chklstpop6hos.Items.Count; i++)
+            {
+                chklstpop6hos.Items[i].Selected = false;
+            }
+            txtpop6hos.Text = "--Select--";
+        }
+    }
+
+    /// <summary>
+    /// Same counting rule, for the popup's session list.
+    /// </summary>
+    protected void chklst_pop6session_Change(object sender, EventArgs e)
+    {
+        txtpop6session.Text = "--Select--";
+        chkpop6session.Checked = false;
+        int cout = 0;
+        for (int i = 0; i < chklstpop6session.Items.Count; i++)
+        {
+            if (chklstpop6session.Items[i].Selected == true)
+            {
+                cout = cout + 1;
+                if (cout == 1)
+                {
+                    txtpop6session.Text = "Session(" + cout + ")";
+                }
+                else
+                {
+                    txtpop6session.Text = "Session(" + cout + ")";
+                }
+            }
+            if (cout == 0)
+            {
+                txtpop6session.Text = "--Select--";
+            }
+            if (cout == chklstpop6session.Items.Count)
+            {
+                chkpop6session.Checked = true;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Same all-or-none rule, for the popup's session list.
+    /// </summary>
+    protected void chkpop6session_checkedchange(object sender, EventArgs e)
+    {
+        if (chkpop6session.Checked == true)
+        {
+            for (int i = 0; i < chklstpop6session.Items.Count; i++)
+            {
+                chklstpop6session.Items[i].Selected = true;
+            }
+            txtpop6session.Text = "Session(" + (chklstpop6session.Items.Count) + ")";
+        }
+        else
+        {
+            for (int i = 0; i < chklstpop6session.Items.Count; i++)
+            {
+                chklstpop6session.Items[i].Selected = false;
+            }
+            txtpop6session.Text = "--Select--";
+        }
+    }
+
+    /// <summary>
+    /// Same counting rule, for the weekday comparison list with a "Day(n)" label.
+    /// </summary>
+    protected void chkklstdaycompar_selectIndex1(object sender, EventArgs e)
+    {
+        txtcompar1.Text = "--Select--";
+        chkdaycompar1.Checked = false;
+        int cout = 0;
+        for (int i = 0; i < chklstdaycompar1.Items.Count; i++)
+        {
+            if (chklstdaycompar1.Items[i].Selected == true)
+            {
+                cout = cout + 1;
+                if (cout == 1)
+                {
+                    txtcompar1.Text = "Day(" + cout + ")";
+                }
+                else
+                {
+                    txtcompar1.Text = "Day(" + cout + ")";
+                }
+            }
+            if (cout == 0)
+            {
+                txtcompar1.Text = "--Select--";
+            }
+            if (cout == chklstdaycompar1.Items.Count)
+            {
+                chkdaycompar1.Checked = true;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Same all-or-none rule, for the weekday list. Its values run from 0 for Monday to 6 for
+    /// Sunday.
+    /// </summary>
+    protected void chdaycompar_change1(object sender, EventArgs e)
+    {
+        if (chkdaycompar1.Checked == true)
+        {
+            for (int i = 0; i < chklstdaycompar1.Items.Count; i++)
+            {
+                chklstdaycompar1.Items[i].Selected = true;
+            }
+            txtcompar1.Text = "Day(" + (chklstdaycompar1.Items.Count) + ")";
+        }
+        else
+        {
+            for (int i = 0; i < chklstdaycompar1.Items.Count; i++)
+            {
+                chklstdaycompar1.Items[i].Selected = false;
+            }
+            txtcompar1.Text = "--Select--";
+        }
+    }
+
+    /// <summary>
+    /// The list is cleared before binding so that only the rows returned by the query remain. The
+    /// query runs as plain text, and the named columns must exist in its result.
+    /// </summary>
+    public void BindToDropDown(DropDownList ddlname, string value, string text, string textvalue)
+    {
+        ddlname.Items.Clear();
+        ddlname.DataSource = dacess.select_method_wo_parameter(value, "Text");
+        ddlname.DataTextField = text;
+        ddlname.DataValueField = textvalue;
+        ddlname.DataBind();
+    }
+
+    /// <summary>
+    /// Same binding steps as BindToDropDown, kept under a separate name.
+    /// </summary>
+    public void BindDropDownList(DropDownList ddlname, string value, string text, string textvalue)
+    {
+        ddlname.Items.Clear();
+        ddlname.DataSource = dacess.select_method_wo_parameter(value, "Text");
+        ddlname.DataTextField = text;
+        ddlname.DataValueField = textvalue;
+        ddlname.DataBind();
+    }
+
+    /// <summary>
+    /// This collects the selected sessions and hostels as quoted-list fragments, reads the date
+    /// range, and resets and binds the chart.
+    /// </summary>
+    protected void btnpop5go_click(object sender, EventArgs e)
+    {
+        string sessname = string.Empty;
+        string vename = string.Empty;
+        string imname = string.Empty;
+        ArrayList ihist5 = new ArrayList();
+        DataSet dshist5 = new DataSet();
+
+        // Old series and auto-calculated axis values are dropped first so that each Go starts from
+        // an empty chart.
+        Chart3.Series.Clear();
+        Chart3.ResetAutoValues();
+        // Scrolling the X axis back to the start and setting a NaN view size shows the whole axis.
+        // Otherwise a previous zoom or scroll would carry over to the new data.
+        Chart3.ChartAreas["ChartArea1"].AxisX.ScaleView.Position = 0;
+        Chart3.ChartAreas["ChartArea1"].AxisX.ScaleView.Size = Double.NaN;
+
+        string selorder = string.Empty;
+        DataTable dtRecords = new DataTable();
+        DataRow drNew;
+        dtRecords.Columns.Add("Hostel");
+        dtRecords.Columns.Add("Session");
+        dtRecords.Columns.Add("Date");
+        dtRecords.Columns.Add("Count");
+        for (int i = 0; i < chklstpop6session.Items.Count; i++)
+        {
+            if (chklstpop6session.Items[i].Selected == true)
+            {
+                if (sessname == "")
+                {
+                    sessname = Convert.ToString(chklstpop6session.Items[i].Value);
+                }
+                else
+                {
+                    // Values are joined with "','" so that, once wrapped in outer quotes, the list
+                    // reads as a quoted SQL IN list. For example, selected values 1, 2 and 3 give
+                    // 1','2','3.
+                    sessname = sessname + "','" + chklstpop6session.Items[i].Value;
+                }
+            }
+        }
+
+        for (int i = 0; i < chklstpop6hos.Items.Count; i++)
+        {
+            if (chklstpop6hos.Items[i].Selected == true)
+            {
+                if (vename == "")
+                {
+                    vename = Convert.ToString(chklstpop6hos.Items[i].Value);
+                }
+                else
+                {
+                    vename = vename + "','" + chklstpop6hos.Items[i].Value;
+                }
+            }
+        }
+
+
+        DateTime dtfrom = new DateTime();
+        if (txt_pop6fromdate.Text.Trim() != "")
+        {
+            string[] dtsplit = txt_pop6fromdate.Text.Trim().Split('/');
+            // The picker writes dd/MM/yyyy, so the day and month parts are swapped to MM/dd/yyyy
+            // before Convert.ToDateTime. That call parses with the current culture. An empty box
+            // leaves DateTime.MinValue.
+            dtfrom = Convert.ToDateTime(dtsplit[1] + '/' + dtsplit[0] + '/' + dtsplit[2]);
+        }
+
+        DateTime dtto = new DateTime();
+        if (txt_pop6todate.Text.Trim() != "")
+        {
+            string[] dtsplit = txt_pop6todate.Text.Trim().Split('/');
+            // This uses the same day/month swap as the from date. An empty box leaves
+            // DateTime.MinValue.
+            dtto = Convert.ToDateTime(dtsplit[1] + '/' + dtsplit[0] + '/' + dtsplit[2]);
+        }
+
+        Chart3.Visible = true;
+        // The table has only the Hostel, Session, Date and Count columns and no rows at this
+        // point, so the binding gives an empty chart.
+        Chart3.DataSource = dtRecords;
+        Chart3.DataBind();
+
+        Random rnd = new Random();
+        // Random.Next(999999) returns 0 to 999998, so the generated ID varies between requests.
+        string chartname = "Chart" + rnd.Next(999999);
+        Chart contact = new Chart();
+        System.Web.UI.UpdatePanel upd7 = new System.Web.UI.UpdatePanel();
+        // With Conditional mode, this panel refreshes only when it or its children trigger it.
+        upd7.ChildrenAsTriggers = true;
+        upd7.UpdateMode = System.Web.UI.UpdatePanelUpdateMode.Conditional;
+        contact.ID = chartname;
+        upd7.ContentTemplateContainer.Controls.Add(contact);
+
+
+
+    }
+}
