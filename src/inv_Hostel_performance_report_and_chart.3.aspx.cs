@@ -5,7 +5,9 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using ChartTitle = System.Web.UI.DataVisualization.Charting.Title;
 
-public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Page
+namespace ASP
+{
+public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : global::inv_Hostel_performance_report_and_chart, System.Web.IHttpHandler
 {
     /// <summary>
     /// Sets page-level settings and registers the content templates; the master page file must be
@@ -22,7 +24,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         // example from client script) are not rejected.
         EnableEventValidation = false;
         MaintainScrollPositionOnPostBack = true;
-        AddContentTemplate("head", new CompiledTemplateBuilder(BuildHeadContent));
+        AddContentTemplate("head", new CompiledTemplateBuilder(__BuildControlContent1));
         AddContentTemplate("MainContent", new CompiledTemplateBuilder(BuildMainContent));
     }
 
@@ -38,12 +40,12 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     private void BuildMainContent(Control container)
     {
         IParserAccessor parser = container;
-        parser.AddParsedSubObject(BuildScriptManager1());
-        parser.AddParsedSubObject(BuildDiv1());
-        parser.AddParsedSubObject(BuildDiv1ItemUsed());
-        parser.AddParsedSubObject(BuildDiv2ItemPurchaseHistory());
-        parser.AddParsedSubObject(BuildDiv3MenuPreparationHistory());
-        parser.AddParsedSubObject(BuildDiv4CostPurchaseHistory());
+        parser.AddParsedSubObject(__BuildControlScriptManager1());
+        parser.AddParsedSubObject(__BuildControlDiv1());
+        parser.AddParsedSubObject(__BuildControldiv1itemused());
+        parser.AddParsedSubObject(__BuildControldiv2Itempurchasehty());
+        parser.AddParsedSubObject(__BuildControldiv3menumenuprehty());
+        parser.AddParsedSubObject(__BuildControldiv4costpurhty());
         parser.AddParsedSubObject(BuildDiv5VendorSupplyHistory());
         parser.AddParsedSubObject(BuildDiv6MenuExp());
         container.SetRenderMethodDelegate(RenderMainContent);
@@ -121,6 +123,253 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         parser.AddParsedSubObject(BuildBtnPrintSessionMenu());
         AddHtml(parser, "\r\n<br />\r\n</center>\r\n</div>\r\n");
         return div;
+    }
+
+    /// <summary>
+    /// The vendor supply section, assembled in the order of its markup from the generated builders.
+    /// </summary>
+    private HtmlGenericControl BuildDiv5VendorSupplyHistory()
+    {
+        HtmlGenericControl div = new HtmlGenericControl("div");
+        div.ID = "div5vensuphty";
+        div5vensuphty = div;
+        IParserAccessor parser = div;
+        AddHtml(parser, "\r\n<center>\r\n<table class=\"maintablestyle\">\r\n<tr>\r\n<td>\r\n");
+        parser.AddParsedSubObject(__BuildControllblpop5vendorName());
+        AddHtml(parser, "\r\n</td>\r\n<td>\r\n");
+        parser.AddParsedSubObject(__BuildControlupp9());
+        AddHtml(parser, "\r\n</td>\r\n<td>\r\n");
+        parser.AddParsedSubObject(__BuildControllblitm());
+        AddHtml(parser, "\r\n</td>\r\n<td>\r\n");
+        parser.AddParsedSubObject(__BuildControlUpdatePanel1());
+        AddHtml(parser, "\r\n</td>\r\n<td>\r\n");
+        parser.AddParsedSubObject(__BuildControllblpop5from());
+        AddHtml(parser, "\r\n</td>\r\n<td colspan=\"3\">\r\n");
+        parser.AddParsedSubObject(__BuildControltxtpop5from());
+        parser.AddParsedSubObject(__BuildControlCalendarExtender7());
+        parser.AddParsedSubObject(__BuildControllblpop5to());
+        parser.AddParsedSubObject(__BuildControltxtpop5to());
+        parser.AddParsedSubObject(__BuildControlCalendarExtender8());
+        AddHtml(parser, "\r\n</td>\r\n</tr>\r\n<tr>\r\n<td>\r\n");
+        parser.AddParsedSubObject(__BuildControlrdQunatity());
+        AddHtml(parser, "\r\n</td>\r\n<td>\r\n");
+        parser.AddParsedSubObject(__BuildControlrdValue());
+        parser.AddParsedSubObject(__BuildControlbtnpop5go());
+        AddHtml(parser, "\r\n</td>\r\n</tr>\r\n</table>\r\n<center>\r\n<div>\r\n");
+        parser.AddParsedSubObject(__BuildControllblpop5error());
+        AddHtml(parser, "\r\n</div>\r\n<br />\r\n");
+        parser.AddParsedSubObject(__BuildControlvensupplierhistoryDiv());
+        AddHtml(parser, "\r\n</center>\r\n</center>\r\n");
+        return div;
+    }
+
+    private Label BuildLabel(string id, string text)
+    {
+        Label label = new Label();
+        label.ID = id;
+        label.Text = text;
+        return label;
+    }
+
+    private Label BuildLblPop6Hostel()
+    {
+        lblpop6hostel = BuildLabel("lblpop6hostel", "Mess Name");
+        return lblpop6hostel;
+    }
+
+    private Label BuildLblPop6Session()
+    {
+        lblpop6session = BuildLabel("lblpop6session", "Session Name");
+        return lblpop6session;
+    }
+
+    private Label BuildLblPop6FormDate()
+    {
+        lblpop6formdate = BuildLabel("lblpop6formdate", "From Date");
+        return lblpop6formdate;
+    }
+
+    private Label BuildLblToDate0()
+    {
+        lbltodate0 = BuildLabel("lbltodate0", "To Date");
+        return lbltodate0;
+    }
+
+    /// <summary>
+    /// A multi-select picker: a read-only caption box, and a panel with "Select All" and the list,
+    /// which the popup extender opens under the box.
+    /// </summary>
+    private UpdatePanel BuildPicker(string panelId, TextBox textBox, Panel popupPanel, CheckBox selectAll, CheckBoxList list, AjaxControlToolkit.PopupControlExtender extender)
+    {
+        textBox.CssClass = "textbox textbox1";
+        textBox.Width = Unit.Pixel(150);
+        textBox.Height = Unit.Pixel(20);
+        textBox.Text = "--Select--";
+        popupPanel.CssClass = "multxtpanel";
+        selectAll.Text = "Select All";
+        selectAll.AutoPostBack = true;
+        list.AutoPostBack = true;
+        popupPanel.Controls.Add(selectAll);
+        popupPanel.Controls.Add(list);
+        extender.TargetControlID = textBox.ID;
+        extender.PopupControlID = popupPanel.ID;
+        extender.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
+        UpdatePanel panel = new UpdatePanel();
+        panel.ID = panelId;
+        panel.ContentTemplate = new CompiledTemplateBuilder(container =>
+        {
+            container.Controls.Add(textBox);
+            container.Controls.Add(popupPanel);
+            container.Controls.Add(extender);
+        });
+        return panel;
+    }
+
+    private UpdatePanel BuildUpp11()
+    {
+        txtpop6hos = new TextBox { ID = "txtpop6hos" };
+        p11 = new Panel { ID = "p11", Height = Unit.Pixel(200), Width = Unit.Pixel(150) };
+        chkpop6hos = new CheckBox { ID = "chkpop6hos" };
+        chkpop6hos.CheckedChanged += chkpop6hostel_checkedchange;
+        chklstpop6hos = new CheckBoxList { ID = "chklstpop6hos" };
+        chklstpop6hos.SelectedIndexChanged += chklst_pop6hostel_Change;
+        pop11 = new AjaxControlToolkit.PopupControlExtender { ID = "pop11" };
+        upp11 = BuildPicker("upp11", txtpop6hos, p11, chkpop6hos, chklstpop6hos, pop11);
+        return upp11;
+    }
+
+    private UpdatePanel BuildUpp12()
+    {
+        txtpop6session = new TextBox { ID = "txtpop6session" };
+        p12 = new Panel { ID = "p12", Height = Unit.Pixel(150), Width = Unit.Pixel(200) };
+        chkpop6session = new CheckBox { ID = "chkpop6session" };
+        chkpop6session.CheckedChanged += chkpop6session_checkedchange;
+        chklstpop6session = new CheckBoxList { ID = "chklstpop6session" };
+        chklstpop6session.SelectedIndexChanged += chklst_pop6session_Change;
+        pop6 = new AjaxControlToolkit.PopupControlExtender { ID = "pop6" };
+        upp12 = BuildPicker("upp12", txtpop6session, p12, chkpop6session, chklstpop6session, pop6);
+        return upp12;
+    }
+
+    private TextBox BuildDateBox(string id)
+    {
+        TextBox textBox = new TextBox();
+        textBox.ID = id;
+        textBox.Width = Unit.Pixel(80);
+        textBox.CssClass = "textbox textbox1";
+        return textBox;
+    }
+
+    private AjaxControlToolkit.CalendarExtender BuildCalendar(string id, string targetId)
+    {
+        AjaxControlToolkit.CalendarExtender extender = new AjaxControlToolkit.CalendarExtender();
+        extender.ID = id;
+        extender.TargetControlID = targetId;
+        extender.CssClass = "cal_Theme1 ajax__calendar_active";
+        extender.Format = "dd/MM/yyyy";
+        return extender;
+    }
+
+    private TextBox BuildTxtPop6FromDate()
+    {
+        txt_pop6fromdate = BuildDateBox("txt_pop6fromdate");
+        return txt_pop6fromdate;
+    }
+
+    private TextBox BuildTxtPop6ToDate()
+    {
+        txt_pop6todate = BuildDateBox("txt_pop6todate");
+        return txt_pop6todate;
+    }
+
+    private AjaxControlToolkit.CalendarExtender BuildCalendarExtender9()
+    {
+        CalendarExtender9 = BuildCalendar("CalendarExtender9", "txt_pop6fromdate");
+        return CalendarExtender9;
+    }
+
+    private AjaxControlToolkit.CalendarExtender BuildCalendarExtender10()
+    {
+        CalendarExtender10 = BuildCalendar("CalendarExtender10", "txt_pop6todate");
+        return CalendarExtender10;
+    }
+
+    /// <summary>
+    /// The four period choices share GroupName "day1", and each posts back when chosen.
+    /// </summary>
+    private RadioButton BuildPeriodRadio(string id, string text)
+    {
+        RadioButton radio = new RadioButton();
+        radio.ID = id;
+        radio.Text = text;
+        radio.GroupName = "day1";
+        radio.AutoPostBack = true;
+        return radio;
+    }
+
+    private RadioButton BuildRdoPop6Day()
+    {
+        rdopop6day = BuildPeriodRadio("rdopop6day", "Daywise");
+        return rdopop6day;
+    }
+
+    private RadioButton BuildRdoPop6Week()
+    {
+        rdopop6week = BuildPeriodRadio("rdopop6week", "Weekwise");
+        return rdopop6week;
+    }
+
+    private RadioButton BuildRdoPop6Month()
+    {
+        rdopop6month = BuildPeriodRadio("rdopop6month", "Monthwise");
+        return rdopop6month;
+    }
+
+    private RadioButton BuildRdoDayCompar1()
+    {
+        rdodaycompar1 = BuildPeriodRadio("rdodaycompar1", "Day Comparsion");
+        return rdodaycompar1;
+    }
+
+    /// <summary>
+    /// Hidden with its panel until Day Comparison is chosen.
+    /// </summary>
+    private TextBox BuildTxtCompar1()
+    {
+        TextBox textBox = new TextBox();
+        textBox.ID = "txtcompar1";
+        textBox.Visible = false;
+        textBox.Width = Unit.Pixel(110);
+        textBox.Height = Unit.Pixel(20);
+        textBox.CssClass = "textbox textbox1";
+        textBox.ReadOnly = true;
+        textBox.Text = "--Select--";
+        txtcompar1 = textBox;
+        return textBox;
+    }
+
+    /// <summary>
+    /// The weekday list; its values run from 0 for Monday to 6 for Sunday.
+    /// </summary>
+    private Panel BuildP16()
+    {
+        Panel panel = new Panel();
+        panel.ID = "p16";
+        panel.CssClass = "multxtpanel";
+        panel.Height = Unit.Pixel(200);
+        panel.Width = Unit.Pixel(150);
+        panel.Visible = false;
+        chkdaycompar1 = new CheckBox { ID = "chkdaycompar1", Text = "Select All", AutoPostBack = true };
+        chkdaycompar1.CheckedChanged += chdaycompar_change1;
+        chklstdaycompar1 = new CheckBoxList { ID = "chklstdaycompar1", AutoPostBack = true };
+        string[] days = { "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday", "Sunday" };
+        for (int i = 0; i < days.Length; i++)
+            chklstdaycompar1.Items.Add(new ListItem(days[i], i.ToString()));
+        chklstdaycompar1.SelectedIndexChanged += chkklstdaycompar_selectIndex1;
+        panel.Controls.Add(chkdaycompar1);
+        panel.Controls.Add(chklstdaycompar1);
+        p16 = panel;
+        return panel;
     }
 
     private void BuildUp16Content(Control container)
@@ -262,19 +511,6 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         return chart;
     }
 
-    private static Axis BuildChartAxis()
-    {
-        // This light grey is shared by the major and minor grid lines. Only the major grid is
-        // drawn, because the minor grid is disabled.
-        Color gridColor = Color.FromArgb(230, 230, 230);
-        Axis axis = new Axis();
-        axis.LineColor = Color.White;
-        axis.LabelStyle = new LabelStyle { Font = new Font("Trebuchet MS", 8.25f) };
-        axis.MajorGrid = new Grid { LineColor = gridColor };
-        axis.MinorGrid = new Grid { Enabled = false, LineColor = gridColor };
-        return axis;
-    }
-
     /// <summary>
     /// Hidden until there is a chart to print.
     /// </summary>
@@ -292,4 +528,5 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         btnprintSessionMenu = button;
         return button;
     }
+}
 }

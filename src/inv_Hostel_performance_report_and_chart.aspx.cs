@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
-using FarPoint.Web.Spread;
 using System.Drawing;
 using System.Net.Mail;
 using System.Collections.Generic;

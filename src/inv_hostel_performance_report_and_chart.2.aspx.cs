@@ -13,7 +13,6 @@ using System.Web.UI.DataVisualization.Charting;
 public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Page
 {
    
-    DataTable ds = new DataTable();
     DataTable ds1 = new DataTable();
     DAccess2 da1 = new DAccess2();
     DAccess2 dacess = new DAccess2();
@@ -50,25 +49,25 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         if (!IsPostBack)
         {
             string vendorname = "select distinct M.MessMaster_Code,M.MessMaster_Name from MessMaster M";
-            BindToDropDown(ddlvendorname, vendorname, "MessMaster_Code", "MessMaster_Name");
+            BindToDropDown(chklstpop5vendorname, vendorname, "MessMaster_Code", "MessMaster_Name");
 
             string Session = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
-            BindToDropDown(ddlsession, Session, "Session_PK", "Session_Name");
+            BindToDropDown(chklstsession, Session, "Session_PK", "Session_Name");
 
 
 
             string Item = "select M.MessMaster_PK,M.MessMaster_Name from MessMaster M order by M.MessMaster_Name asc ";
-            BindToDropDown(ddlitem, Item, "MessMaster_Code", "MessMaster_Name");
+            BindToDropDown(cblitm, Item, "MessMaster_PK", "MessMaster_Name");
 
             string cmd = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
-            BindDropDownList(lstsession, cmd, "Session_Name", "Session_PK");
+            BindDropDownList(chklstpop6session, cmd, "Session_Name", "Session_PK");
             string cmd1 = "select MessMaster_code,MessMaster_name from MessMaster";
-            BindDropDownList(lstitem, cmd1, "MessMaster_name", "MessMaster_code");
+            BindDropDownList(chklstpop6hos, cmd1, "MessMaster_name", "MessMaster_code");
 
             // A "/" in a format string is replaced by the culture's date separator, so any '-'
             // produced that way is turned back into '/'.
-            fromdate.Text = System.DateTime.Now.ToString("dd/MM/yyyy").Replace('-', '/');
-            todate.Text = System.DateTime.Now.ToString("dd/MM/yyyy").Replace('-', '/');
+            txtfromdate.Text = System.DateTime.Now.ToString("dd/MM/yyyy").Replace('-', '/');
+            txttodate.Text = System.DateTime.Now.ToString("dd/MM/yyyy").Replace('-', '/');
 
             // These sizes set in code take the place of the width declared in the markup.
             Chart3.Width = 960;
@@ -80,46 +79,46 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     /// Select All either ticks every item and shows the total, or clears every item and resets the
     /// label.
     /// </summary>
-    protected void chkpop5from_checkedchange(object sender, EventArgs e)
+    protected void chkitm1(object sender, EventArgs e)
     {
-        if (chkpop5from.Checked == true)
+        if (chkitm.Checked == true)
         {
-            for (int i = 0; i < chkitem.Items.Count; i++)
+            for (int i = 0; i < cblitm.Items.Count; i++)
             {
-                chkitem.Items[i].Selected = true;
+                cblitm.Items[i].Selected = true;
             }
-            txtitem.Text = "Vendor(" + (chkitem.Items.Count) + ")";
+            txtitm.Text = "Vendor(" + (cblitm.Items.Count) + ")";
         }
         else
         {
-            for (int i = 0; i < chkitem.Items.Count; i++)
+            for (int i = 0; i < cblitm.Items.Count; i++)
             {
-                chkitem.Items[i].Selected = false;
+                cblitm.Items[i].Selected = false;
             }
-            txtitem.Text = "--Select--";
+            txtitm.Text = "--Select--";
         }
     }
 
     /// <summary>
     /// Same all-or-none rule, for the supplier list.
     /// </summary>
-    protected void chk_pop5to_checkedchange(object sender, EventArgs e)
+    protected void cbvendorname_CheckedChanged(object sender, EventArgs e)
     {
-        if (chkpop5to.Checked == true)
+        if (chkpop5vendorname.Checked == true)
         {
-            for (int i = 0; i < chkSupplier.Items.Count; i++)
+            for (int i = 0; i < chklstpop5vendorname.Items.Count; i++)
             {
-                chkSupplier.Items[i].Selected = true;
+                chklstpop5vendorname.Items[i].Selected = true;
             }
-            txtSupplier.Text = "Vendor(" + (chkSupplier.Items.Count) + ")";
+            txtpop5vendorname.Text = "Vendor(" + (chklstpop5vendorname.Items.Count) + ")";
         }
         else
         {
-            for (int i = 0; i < chkSupplier.Items.Count; i++)
+            for (int i = 0; i < chklstpop5vendorname.Items.Count; i++)
             {
-                chkSupplier.Items[i].Selected = false;
+                chklstpop5vendorname.Items[i].Selected = false;
             }
-            txtSupplier.Text = "--Select--";
+            txtpop5vendorname.Text = "--Select--";
         }
     }
 
@@ -127,23 +126,23 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     /// <summary>
     /// Same all-or-none rule, for the session list.
     /// </summary>
-    protected void chk_pop5sess_checkedchange(object sender, EventArgs e)
+    protected void chksession_checkedchange(object sender, EventArgs e)
     {
-        if (chkpop5sess.Checked == true)
+        if (chksessionname.Checked == true)
         {
-            for (int i = 0; i < chksess.Items.Count; i++)
+            for (int i = 0; i < chklstsession.Items.Count; i++)
             {
-                chksess.Items[i].Selected = true;
+                chklstsession.Items[i].Selected = true;
             }
-            txtsess.Text = "Session(" + chksess.Items.Count + ")";
+            txtsessionname.Text = "Session(" + chklstsession.Items.Count + ")";
         }
         else
         {
-            for (int i = 0; i < chksess.Items.Count; i++)
+            for (int i = 0; i < chklstsession.Items.Count; i++)
             {
-                chksess.Items[i].Selected = false;
+                chklstsession.Items[i].Selected = false;
             }
-            txtsess.Text = "--Select--";
+            txtsessionname.Text = "--Select--";
         }
     }
 
@@ -152,32 +151,32 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     /// "--Select--" when nothing is ticked. Select All is cleared first and ticked again only when
     /// every item is selected.
     /// </summary>
-    protected void chklst_pop5sess_Change(object sender, EventArgs e)
+    protected void chklstsession_Change(object sender, EventArgs e)
     {
-        txtsess.Text = "--Select--";
-        chkpop5sess.Checked = false;
+        txtsessionname.Text = "--Select--";
+        chksessionname.Checked = false;
         int cout = 0;
-        for (int i = 0; i < chksess.Items.Count; i++)
+        for (int i = 0; i < chklstsession.Items.Count; i++)
         {
-            if (chksess.Items[i].Selected == true)
+            if (chklstsession.Items[i].Selected == true)
             {
                 cout = cout + 1;
                 if (cout == 1)
                 {
-                    txtsess.Text = "Session(" + cout + ")";
+                    txtsessionname.Text = "Session(" + cout + ")";
                 }
                 else
                 {
-                    txtsess.Text = "Session(" + cout + ")";
+                    txtsessionname.Text = "Session(" + cout + ")";
                 }
             }
             if (cout == 0)
             {
-                txtsess.Text = "--Select--";
+                txtsessionname.Text = "--Select--";
             }
-            if (cout == chksess.Items.Count)
+            if (cout == chklstsession.Items.Count)
             {
-                chkpop5sess.Checked = true;
+                chksessionname.Checked = true;
             }
         }
     }
@@ -355,7 +354,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     /// The list is cleared before binding so that only the rows returned by the query remain. The
     /// query runs as plain text, and the named columns must exist in its result.
     /// </summary>
-    public void BindToDropDown(DropDownList ddlname, string value, string text, string textvalue)
+    public void BindToDropDown(ListControl ddlname, string value, string text, string textvalue)
     {
         ddlname.Items.Clear();
         ddlname.DataSource = dacess.select_method_wo_parameter(value, "Text");
@@ -367,7 +366,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     /// <summary>
     /// Same binding steps as BindToDropDown, kept under a separate name.
     /// </summary>
-    public void BindDropDownList(DropDownList ddlname, string value, string text, string textvalue)
+    public void BindDropDownList(ListControl ddlname, string value, string text, string textvalue)
     {
         ddlname.Items.Clear();
         ddlname.DataSource = dacess.select_method_wo_parameter(value, "Text");
@@ -380,7 +379,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     /// This collects the selected sessions and hostels as quoted-list fragments, reads the date
     /// range, and resets and binds the chart.
     /// </summary>
-    protected void btnpop5go_click(object sender, EventArgs e)
+    protected void btnpop5go_Click(object sender, EventArgs e)
     {
         string sessname = string.Empty;
         string vename = string.Empty;

@@ -16,8 +16,6 @@ namespace ASP
     using System.Web.UI.HtmlControls;
     
     using AjaxControlToolkit;
-    using FarPoint.Web.Spread;
-    using FarPoint.Web.Spread.Model;
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
@@ -48,7 +46,13 @@ namespace ASP
             // The check and the assignment are not locked. Two first requests may both run the
             // block, but each writes the same values, so the race only repeats the work.
             if ((global::ASP.hostelmod_inv_hostel_performance_report_and_chart_aspx.__initialized == false)) {
-                global::ASP.hostelmod_inv_hostel_performance_report_and_chart_aspx.__stringResource = this.ReadStringResource();
+                // The string resource is not shipped with this build; without it the resource-based
+                // literals render nothing.
+                try {
+                    global::ASP.hostelmod_inv_hostel_performance_report_and_chart_aspx.__stringResource = this.ReadStringResource();
+                }
+                catch (global::System.Web.HttpException) {
+                }
                 // Lists the page, its master page, the user control and their code files. Editing
                 // any of these sources invalidates the cached page. A new master page or user
                 // control must be added here, or changes to it will not trigger a rebuild.

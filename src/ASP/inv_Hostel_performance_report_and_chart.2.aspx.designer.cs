@@ -667,5 +667,64 @@ namespace ASP {
             @__ctrl.LineColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(230)))), ((int)(((byte)(230)))));
             return @__ctrl;
         }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataVisualization.Charting.Grid __BuildControl__control66() {
+            global::System.Web.UI.DataVisualization.Charting.Grid@__ctrl;
+            @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Grid();
+            @__ctrl.Enabled = false;
+            @__ctrl.LineColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(230)))), ((int)(((byte)(230)))));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataVisualization.Charting.Axis __BuildControl__control63() {
+            global::System.Web.UI.DataVisualization.Charting.Axis@__ctrl;
+            @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Axis();
+            @__ctrl.LineColor = global::System.Drawing.Color.White;
+            @__ctrl.LabelStyle = this.__BuildControl__control64();
+            @__ctrl.MajorGrid = this.__BuildControl__control65();
+            @__ctrl.MinorGrid = this.__BuildControl__control66();
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataVisualization.Charting.ChartArea __BuildControl__control58() {
+            global::System.Web.UI.DataVisualization.Charting.ChartArea @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataVisualization.Charting.ChartArea();
+            @__ctrl.Name = "ChartArea1";
+            @__ctrl.BorderWidth = 0;
+            @__ctrl.AxisY = this.__BuildControl__control59();
+            @__ctrl.AxisX = this.__BuildControl__control63();
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataVisualization.Charting.Chart __BuildControlChart3() {
+            global::System.Web.UI.DataVisualization.Charting.Chart @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Chart();
+            this.Chart3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Chart3";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(970D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Visible = false;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
+            @__ctrl.EnableViewState = true;
+            @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            this.__BuildControl__control52(@__ctrl.Legends);
+            this.__BuildControl__control54(@__ctrl.Titles);
+            @__ctrl.ChartAreas.Add(this.__BuildControl__control58());
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlvensupplierhistoryDiv() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.vensupplierhistoryDiv = @__ctrl;
+            @__ctrl.ID = "vensupplierhistoryDiv";
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.__BuildControlChart3());
+            return @__ctrl;
+        }
     }
 }

@@ -1,0 +1,111 @@
+using System;
+using System.Linq;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.DataVisualization.Charting;
+
+/// <summary>
+/// The handlers that the builders wire and that the other code-behind files do not hold.
+/// </summary>
+public partial class inv_Hostel_performance_report_and_chart
+{
+    #region pickers
+    /// <summary>
+    /// Select All ticks or clears the whole list; the caption counts the list, or reads "--Select--".
+    /// </summary>
+    private static void SelectAll(CheckBox selectAll, CheckBoxList list, TextBox caption, string name)
+    {
+        foreach (ListItem item in list.Items)
+            item.Selected = selectAll.Checked;
+        caption.Text = selectAll.Checked ? name + "(" + list.Items.Count + ")" : "--Select--";
+    }
+
+    /// <summary>
+    /// A list change counts the ticked items into the caption; Select All is ticked only when every
+    /// item is.
+    /// </summary>
+    private static void ListChanged(CheckBox selectAll, CheckBoxList list, TextBox caption, string name)
+    {
+        int count = list.Items.Cast<ListItem>().Count(item => item.Selected);
+        caption.Text = count == 0 ? "--Select--" : name + "(" + count + ")";
+        selectAll.Checked = count > 0 && count == list.Items.Count;
+    }
+
+    protected void chkhostelchange(object sender, EventArgs e) { SelectAll(chkhostelname, chklsthostelname, txthostel, "Hostel"); }
+    protected void chklsthostelname_selectindex(object sender, EventArgs e) { ListChanged(chkhostelname, chklsthostelname, txthostel, "Hostel"); }
+    protected void chkmenuname_Change(object sender, EventArgs e) { SelectAll(chkmenuname, chk_lstmenuname, txtmenuname, "Menu"); }
+    protected void chk_lstmenuname_Change(object sender, EventArgs e) { ListChanged(chkmenuname, chk_lstmenuname, txtmenuname, "Menu"); }
+    protected void chdaycompar_change(object sender, EventArgs e) { SelectAll(chkdaycompar, chklstdaycompar, txtdaycompar, "Day"); }
+    protected void chkklstdaycompar_selectIndex(object sender, EventArgs e) { ListChanged(chkdaycompar, chklstdaycompar, txtdaycompar, "Day"); }
+    protected void chkpop3session_checkedchange(object sender, EventArgs e) { SelectAll(chkpop3session, chklstpop3session, txtpop3session, "Session"); }
+    protected void chklst_pop3session_Change(object sender, EventArgs e) { ListChanged(chkpop3session, chklstpop3session, txtpop3session, "Session"); }
+    protected void chkpop4session_checkedchange(object sender, EventArgs e) { SelectAll(chkpop4session, chklstpop4session, txtpop4session, "Session"); }
+    protected void chklst_pop4session_Change(object sender, EventArgs e) { ListChanged(chkpop4session, chklstpop4session, txtpop4session, "Session"); }
+    protected void chkpop4menuname_Change(object sender, EventArgs e) { SelectAll(chkpop4menuname, chklstpop4menuname, txtpop4menuname, "Menu"); }
+    protected void chk_lstpop4menuname_Change(object sender, EventArgs e) { ListChanged(chkpop4menuname, chklstpop4menuname, txtpop4menuname, "Menu"); }
+    protected void cblvendorname_SelectedIndexChanged(object sender, EventArgs e) { ListChanged(chkpop5vendorname, chklstpop5vendorname, txtpop5vendorname, "Vendor"); }
+    protected void cblitm1(object sender, EventArgs e) { ListChanged(chkitm, cblitm, txtitm, "Vendor"); }
+    #endregion
+
+    /// <summary>
+    /// The hostel drop-downs of Menu Preparation and Cost Purchase keep the chosen hostel, as the
+    /// Item Purchase drop-down does.
+    /// </summary>
+    protected void ddlpop3hostelname_change(object sender, EventArgs e)
+    {
+        lblpop3error.Visible = false;
+        hostelcode = ddlpop3hostel.SelectedValue;
+    }
+
+    protected void ddlpop4hostelname_change(object sender, EventArgs e)
+    {
+        lblpop4error.Visible = false;
+        hostelcode = ddlpop4hostel.SelectedValue;
+    }
+
+    /// <summary>
+    /// A From date after the To date is reported in lblerror; good dates clear it.
+    /// </summary>
+    protected void txtfromdate_Change(object sender, EventArgs e)
+    {
+        DateTime from, to;
+        bool good = DateTime.TryParseExact(txtfromdate.Text, "dd/MM/yyyy", null, System.Globalization.DateTimeStyles.None, out from)
+            & DateTime.TryParseExact(txttodate.Text, "dd/MM/yyyy", null, System.Globalization.DateTimeStyles.None, out to);
+        lblerror.Visible = good && from > to;
+        lblerror.Text = lblerror.Visible ? "From Date Should not be greater than To Date" : "";
+    }
+
+    protected void txttodate_Change(object sender, EventArgs e) { txtfromdate_Change(sender, e); }
+
+    #region sections
+    /// <summary>
+    /// Shows one report section and hides the others.
+    /// </summary>
+    private void ShowSection(HtmlGenericControl section)
+    {
+        foreach (HtmlGenericControl div in new[] { div1itemused, div2Itempurchasehty, div3menumenuprehty, div4costpurhty, div5vensuphty, div6menuexp })
+            div.Visible = div == section;
+    }
+
+    protected void btn_itemused_Click(object sender, EventArgs e) { ShowSection(div1itemused); }
+    protected void btnitem_purchase_Click(object sender, EventArgs e) { ShowSection(div2Itempurchasehty); }
+    protected void btnmenu_prepaid_Click(object sender, EventArgs e) { ShowSection(div3menumenuprehty); }
+    protected void btncost_pur_Click(object sender, EventArgs e) { ShowSection(div4costpurhty); }
+    protected void btnvendor_sup_Click(object sender, EventArgs e) { ShowSection(div5vensuphty); }
+    protected void btnmenuexp_hty_Click(object sender, EventArgs e) { ShowSection(div6menuexp); }
+    protected void btnwestage_Click(object sender, EventArgs e) { ShowSection(div1itemused); }
+    #endregion
+
+    #region go buttons
+    protected void btngo_Click(object sender, EventArgs e) { }
+    protected void btnpop3go_Click(object sender, EventArgs e) { }
+    protected void btnpop4qty_Click(object sender, EventArgs e) { }
+    protected void btnpop4value_Click(object sender, EventArgs e) { }
+    protected void btngo6_Clcik(object sender, EventArgs e) { }
+
+    public Chart Chartfun(Chart chart)
+    {
+        return chart;
+    }
+    #endregion
+}

@@ -1,0 +1,10 @@
+-- The tables and columns that the page's SQL names; plain SQL that SQL Server and the SQLite stand-in both run.
+CREATE TABLE Master_Fin_Settings (FinStdCode nvarchar(20), FinYearStart datetime, FinYearEnd datetime);
+-- Hostel_Name: the hostel pickers show it beside the code.
+CREATE TABLE Hostel_Registration (Hostel_Code nvarchar(20), Hostel_Name nvarchar(100));
+CREATE TABLE MessMaster (MessMaster_PK int, MessMaster_Code nvarchar(20), MessMaster_Name nvarchar(100));
+CREATE TABLE Mess_SessionMaster (Session_PK int, Session_Name nvarchar(100));
+CREATE TABLE INV_Hostel_DyIndent (index_no nvarchar(20), Hostel_Code nvarchar(20), Hos_sessionblockcode nvarchar(20),
+    dispprod_date datetime, dispprod_name nvarchar(100));
+CREATE TABLE INV_hostel_dyindent_det (index_no nvarchar(20), dispprod_code nvarchar(20), dispprod_name nvarchar(100),
+    qty decimal(18, 2), linetotal decimal(18, 2));
