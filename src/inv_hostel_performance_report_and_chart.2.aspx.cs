@@ -66,8 +66,8 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
 
             // A "/" in a format string is replaced by the culture's date separator, so any '-'
             // produced that way is turned back into '/'.
-            txtfromdate.Text = System.DateTime.Now.ToString("dd/MM/yyyy").Replace('-', '/');
-            txttodate.Text = System.DateTime.Now.ToString("dd/MM/yyyy").Replace('-', '/');
+            txtpop5from.Text = System.DateTime.Now.ToString("dd/MM/yyyy").Replace('-', '/');
+            txtpop5to.Text = System.DateTime.Now.ToString("dd/MM/yyyy").Replace('-', '/');
 
             // These sizes set in code take the place of the width declared in the markup.
             Chart3.Width = 960;
