@@ -60,6 +60,9 @@ public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : gl
     private void RenderMainContent(HtmlTextWriter writer, Control container)
     {
         container.Controls[0].RenderControl(writer);
+        // Div1, the section buttons, starts hidden; this link opens and closes it.
+        writer.Write("<a href=\"#\" onclick=\"var d=document.getElementById('" + Div1.ClientID
+            + "');d.style.display=d.style.display=='none'?'block':'none';return false;\">Reports</a>");
         container.Controls[1].RenderControl(writer);
         writer.Write("\r\n        <center>");
         for (int i = 2; i < 8; i++)
@@ -171,29 +174,10 @@ public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : gl
         return label;
     }
 
-    private Label BuildLblPop6Hostel()
-    {
-        lblpop6hostel = BuildLabel("lblpop6hostel", "Mess Name");
-        return lblpop6hostel;
-    }
-
-    private Label BuildLblPop6Session()
-    {
-        lblpop6session = BuildLabel("lblpop6session", "Session Name");
-        return lblpop6session;
-    }
-
-    private Label BuildLblPop6FormDate()
-    {
-        lblpop6formdate = BuildLabel("lblpop6formdate", "From Date");
-        return lblpop6formdate;
-    }
-
-    private Label BuildLblToDate0()
-    {
-        lbltodate0 = BuildLabel("lbltodate0", "To Date");
-        return lbltodate0;
-    }
+    private Label BuildLblPop6Hostel() { return lblpop6hostel = BuildLabel("lblpop6hostel", "Mess Name"); }
+    private Label BuildLblPop6Session() { return lblpop6session = BuildLabel("lblpop6session", "Session Name"); }
+    private Label BuildLblPop6FormDate() { return lblpop6formdate = BuildLabel("lblpop6formdate", "From Date"); }
+    private Label BuildLblToDate0() { return lbltodate0 = BuildLabel("lbltodate0", "To Date"); }
 
     /// <summary>
     /// A multi-select picker: a read-only caption box, and a panel with "Select All" and the list,
@@ -270,29 +254,10 @@ public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : gl
         return extender;
     }
 
-    private TextBox BuildTxtPop6FromDate()
-    {
-        txt_pop6fromdate = BuildDateBox("txt_pop6fromdate");
-        return txt_pop6fromdate;
-    }
-
-    private TextBox BuildTxtPop6ToDate()
-    {
-        txt_pop6todate = BuildDateBox("txt_pop6todate");
-        return txt_pop6todate;
-    }
-
-    private AjaxControlToolkit.CalendarExtender BuildCalendarExtender9()
-    {
-        CalendarExtender9 = BuildCalendar("CalendarExtender9", "txt_pop6fromdate");
-        return CalendarExtender9;
-    }
-
-    private AjaxControlToolkit.CalendarExtender BuildCalendarExtender10()
-    {
-        CalendarExtender10 = BuildCalendar("CalendarExtender10", "txt_pop6todate");
-        return CalendarExtender10;
-    }
+    private TextBox BuildTxtPop6FromDate() { return txt_pop6fromdate = BuildDateBox("txt_pop6fromdate"); }
+    private TextBox BuildTxtPop6ToDate() { return txt_pop6todate = BuildDateBox("txt_pop6todate"); }
+    private AjaxControlToolkit.CalendarExtender BuildCalendarExtender9() { return CalendarExtender9 = BuildCalendar("CalendarExtender9", "txt_pop6fromdate"); }
+    private AjaxControlToolkit.CalendarExtender BuildCalendarExtender10() { return CalendarExtender10 = BuildCalendar("CalendarExtender10", "txt_pop6todate"); }
 
     /// <summary>
     /// The four period choices share GroupName "day1", and each posts back when chosen.
@@ -307,29 +272,10 @@ public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : gl
         return radio;
     }
 
-    private RadioButton BuildRdoPop6Day()
-    {
-        rdopop6day = BuildPeriodRadio("rdopop6day", "Daywise");
-        return rdopop6day;
-    }
-
-    private RadioButton BuildRdoPop6Week()
-    {
-        rdopop6week = BuildPeriodRadio("rdopop6week", "Weekwise");
-        return rdopop6week;
-    }
-
-    private RadioButton BuildRdoPop6Month()
-    {
-        rdopop6month = BuildPeriodRadio("rdopop6month", "Monthwise");
-        return rdopop6month;
-    }
-
-    private RadioButton BuildRdoDayCompar1()
-    {
-        rdodaycompar1 = BuildPeriodRadio("rdodaycompar1", "Day Comparsion");
-        return rdodaycompar1;
-    }
+    private RadioButton BuildRdoPop6Day() { return rdopop6day = BuildPeriodRadio("rdopop6day", "Daywise"); }
+    private RadioButton BuildRdoPop6Week() { return rdopop6week = BuildPeriodRadio("rdopop6week", "Weekwise"); }
+    private RadioButton BuildRdoPop6Month() { return rdopop6month = BuildPeriodRadio("rdopop6month", "Monthwise"); }
+    private RadioButton BuildRdoDayCompar1() { return rdodaycompar1 = BuildPeriodRadio("rdodaycompar1", "Day Comparsion"); }
 
     /// <summary>
     /// Hidden with its panel until Day Comparison is chosen.

@@ -9,6 +9,36 @@ using System.Web.UI.DataVisualization.Charting;
 /// </summary>
 public partial class inv_Hostel_performance_report_and_chart
 {
+    #region lists
+    /// <summary>
+    /// Fills the lists that Page_Load does not, with the values each section's SQL compares against:
+    /// hostel codes, session codes, item codes and menu names.
+    /// </summary>
+    private void BindSectionLists()
+    {
+        string hostels = "select Hostel_Code,Hostel_Name from Hostel_Registration order by Hostel_Name";
+        foreach (ListControl list in new ListControl[] { chklsthostelname, cblpop2hostel, ddlpop2hosname, ddlpop3hostel, ddlpop4hostel })
+            BindDropDownList(list, hostels, "Hostel_Name", "Hostel_Code");
+        string sessions = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
+        foreach (ListControl list in new ListControl[] { chklst_pop2session, chklstpop3session, chklstpop4session })
+            BindDropDownList(list, sessions, "Session_Name", "Session_PK");
+        BindDropDownList(chklst_pop2menuname, "select distinct dispprod_code,dispprod_name from INV_hostel_dyindent_det order by dispprod_name", "dispprod_name", "dispprod_code");
+        string menus = "select distinct dispprod_name from INV_Hostel_DyIndent order by dispprod_name";
+        foreach (ListControl list in new ListControl[] { chk_lstmenuname, chklstpop4menuname })
+            BindDropDownList(list, menus, "dispprod_name", "dispprod_name");
+    }
+
+    /// <summary>
+    /// The weekday pickers show only while Day Comparison is chosen; the period radios post back
+    /// to get here.
+    /// </summary>
+    private void ShowDayComparison()
+    {
+        txtdaycompar.Visible = p00.Visible = rdodaycom.Checked;
+        txtcompar1.Visible = p16.Visible = rdodaycompar1.Checked;
+    }
+    #endregion
+
     #region pickers
     /// <summary>
     /// Select All ticks or clears the whole list; the caption counts the list, or reads "--Select--".

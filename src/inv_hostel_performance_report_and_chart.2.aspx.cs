@@ -49,15 +49,15 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         if (!IsPostBack)
         {
             string vendorname = "select distinct M.MessMaster_Code,M.MessMaster_Name from MessMaster M";
-            BindToDropDown(chklstpop5vendorname, vendorname, "MessMaster_Code", "MessMaster_Name");
+            BindToDropDown(chklstpop5vendorname, vendorname, "MessMaster_Name", "MessMaster_Code");
 
             string Session = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
-            BindToDropDown(chklstsession, Session, "Session_PK", "Session_Name");
+            BindToDropDown(chklstsession, Session, "Session_Name", "Session_PK");
 
 
 
             string Item = "select M.MessMaster_PK,M.MessMaster_Name from MessMaster M order by M.MessMaster_Name asc ";
-            BindToDropDown(cblitm, Item, "MessMaster_PK", "MessMaster_Name");
+            BindToDropDown(cblitm, Item, "MessMaster_Name", "MessMaster_PK");
 
             string cmd = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
             BindDropDownList(chklstpop6session, cmd, "Session_Name", "Session_PK");
@@ -72,7 +72,9 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
             // These sizes set in code take the place of the width declared in the markup.
             Chart3.Width = 960;
             Chart3.Height = 300;
+            BindSectionLists();
         }
+        ShowDayComparison();
     }
 
     /// <summary>

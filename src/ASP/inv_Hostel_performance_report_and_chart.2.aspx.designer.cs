@@ -669,22 +669,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.DataVisualization.Charting.Grid __BuildControl__control66() {
-            global::System.Web.UI.DataVisualization.Charting.Grid@__ctrl;
-            @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Grid();
-            @__ctrl.Enabled = false;
-            @__ctrl.LineColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(230)))), ((int)(((byte)(230)))));
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataVisualization.Charting.Axis __BuildControl__control63() {
             global::System.Web.UI.DataVisualization.Charting.Axis@__ctrl;
             @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Axis();
             @__ctrl.LineColor = global::System.Drawing.Color.White;
             @__ctrl.LabelStyle = this.__BuildControl__control64();
             @__ctrl.MajorGrid = this.__BuildControl__control65();
-            @__ctrl.MinorGrid = this.__BuildControl__control66();
+            @__ctrl.MinorGrid = this.__BuildControl__control62();
             return @__ctrl;
         }
         

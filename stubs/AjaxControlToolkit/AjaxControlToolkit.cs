@@ -15,12 +15,9 @@ namespace AjaxControlToolkit
         Right
     }
 
-    public class PopupControlExtender : ExtenderControl
+    /// <summary>The extenders send no client script of the toolkit's.</summary>
+    public abstract class ToolkitExtender : ExtenderControl
     {
-        public string PopupControlID { get; set; }
-
-        public PopupControlPopupPosition Position { get; set; }
-
         protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl)
         {
             return new ScriptDescriptor[0];
@@ -30,6 +27,13 @@ namespace AjaxControlToolkit
         {
             return new ScriptReference[0];
         }
+    }
+
+    public class PopupControlExtender : ToolkitExtender
+    {
+        public string PopupControlID { get; set; }
+
+        public PopupControlPopupPosition Position { get; set; }
 
         protected override void Render(HtmlTextWriter writer)
         {
@@ -43,21 +47,11 @@ namespace AjaxControlToolkit
         }
     }
 
-    public class CalendarExtender : ExtenderControl
+    public class CalendarExtender : ToolkitExtender
     {
         public string Format { get; set; }
 
         public string CssClass { get; set; }
-
-        protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl)
-        {
-            return new ScriptDescriptor[0];
-        }
-
-        protected override IEnumerable<ScriptReference> GetScriptReferences()
-        {
-            return new ScriptReference[0];
-        }
 
         protected override void Render(HtmlTextWriter writer)
         {

@@ -22,6 +22,7 @@ namespace HostelMod.Tests
 
         public string Html { get; private set; }
         private NameValueCollection fields;
+        private readonly Dictionary<string, string> values = new Dictionary<string, string>();
 
         public static PageClient Open()
         {
@@ -40,6 +41,7 @@ namespace HostelMod.Tests
                 string type = Attr(input.Value, "type") ?? "text", name = Attr(input.Value, "name");
                 if (name == null || type == "submit" || type == "image" || type == "button")
                     continue;
+                values[name] = Attr(input.Value, "value") ?? "on";
                 if ((type == "checkbox" || type == "radio") && Attr(input.Value, "checked") == null)
                     continue;
                 fields[name] = Attr(input.Value, "value") ?? (type == "checkbox" ? "on" : "");
@@ -72,7 +74,7 @@ namespace HostelMod.Tests
             if (group != null)
                 fields[Prefix + group] = id;
             else if (on)
-                fields[Prefix + id] = "on";
+                fields[Prefix + id] = values.TryGetValue(Prefix + id, out string value) ? value : "on";
             else
                 fields.Remove(Prefix + id);
             return this;
@@ -141,6 +143,24 @@ namespace HostelMod.Tests
     public static class Db
     {
         public static readonly string File = Environment.GetEnvironmentVariable("HOSTEL_DB") ?? "src/App_Data/hostel.db";
+
+        /// <summary>
+        /// Three hostels, their messes, three sessions, and daily indents in March 2024; H3, session 3
+        /// and the indent of the 12th fall outside the selections and the range the tests use.
+        /// </summary>
+        public static void Seed()
+        {
+            Reset("insert into Master_Fin_Settings values ('1', '2024-04-01', '2025-03-31')",
+                "insert into Hostel_Registration values ('H1', 'North Hostel'), ('H2', 'South Hostel'), ('H3', 'East Hostel')",
+                "insert into MessMaster values (1, 'H1', 'North Mess'), (2, 'H2', 'South Mess')",
+                "insert into Mess_SessionMaster values (1, 'Breakfast'), (2, 'Dinner'), (3, 'Lunch')",
+                "insert into INV_Hostel_DyIndent values ('I1', 'H1', '1', '2024-03-04', 'Idli'), ('I2', 'H1', '2', '2024-03-05', 'Rice Meal'),"
+                    + " ('I3', 'H2', '1', '2024-03-06', 'Idli'), ('I4', 'H2', '2', '2024-03-12', 'Rice Meal'),"
+                    + " ('I5', 'H3', '1', '2024-03-05', 'Idli'), ('I6', 'H1', '3', '2024-03-05', 'Lunch Meal')",
+                "insert into INV_hostel_dyindent_det values ('I1', 'R01', 'Rice', 2, 80), ('I1', 'D01', 'Dal', 1, 50),"
+                    + " ('I2', 'R01', 'Rice', 3, 120), ('I2', 'O01', 'Oil', 0.5, 60), ('I3', 'R01', 'Rice', 4, 160),"
+                    + " ('I4', 'R01', 'Rice', 5, 200), ('I5', 'R01', 'Rice', 9, 360), ('I6', 'D01', 'Dal', 7, 350)");
+        }
 
         public static void Reset(params string[] inserts)
         {

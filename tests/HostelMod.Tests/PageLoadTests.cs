@@ -8,15 +8,14 @@ namespace HostelMod.Tests
         [Fact]
         public void PageOpensWithTheListsPageLoadFillsFromTheDatabase()
         {
-            Db.Reset("insert into MessMaster values (1, 'M1', 'North Mess'), (2, 'M2', 'South Mess')",
-                "insert into Mess_SessionMaster values (1, 'Breakfast'), (2, 'Dinner')");
+            Db.Seed();
 
             PageClient page = PageClient.Open();
 
             Assert.Equal(new[] { "North Mess", "South Mess" }, page.Items("chklstpop6hos"));
-            Assert.Equal(new[] { "Breakfast", "Dinner" }, page.Items("chklstpop6session"));
-            Assert.Equal(new[] { "1", "2" }, page.Items("cblitm"));
-            Assert.Equal(new[] { "M1", "M2" }, page.Items("chklstpop5vendorname"));
+            Assert.Equal(new[] { "Breakfast", "Dinner", "Lunch" }, page.Items("chklstpop6session"));
+            Assert.Equal(new[] { "North Mess", "South Mess" }, page.Items("cblitm"));
+            Assert.Equal(new[] { "North Mess", "South Mess" }, page.Items("chklstpop5vendorname"));
             string today = DateTime.Now.ToString("dd/MM/yyyy");
             Assert.Equal(today, page.Text("txtpop5from"));
             Assert.Equal(today, page.Text("txtpop5to"));
