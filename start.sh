@@ -15,7 +15,7 @@ stop() {
 }
 stop
 [ "${1:-}" = stop ] && exit 0
-mkdir -p "$run" src/App_Data
+mkdir -p "$run" src/App_Data src/HostelMod
 dotnet build src -nologo -v q
 [ -f src/App_Data/hostel.db ] || sqlite3 src/App_Data/hostel.db < src/schema.sql
 fastcgi-mono-server4 /applications=/:"$PWD/src/" /socket=tcp:127.0.0.1:"$FCGI_PORT" > "$run/fastcgi.log" 2>&1 &

@@ -133,8 +133,13 @@ public partial class inv_Hostel_performance_report_and_chart
     protected void btnpop4value_Click(object sender, EventArgs e) { }
     protected void btngo6_Clcik(object sender, EventArgs e) { }
 
+    /// <summary>
+    /// Readies a chart to be saved as an image: it gets a height when it has none.
+    /// </summary>
     public Chart Chartfun(Chart chart)
     {
+        if (chart.Height.IsEmpty)
+            chart.Height = 400;
         return chart;
     }
     #endregion

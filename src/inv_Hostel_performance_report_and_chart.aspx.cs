@@ -194,6 +194,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
             ddlpop2hosname.Visible = false;
             Chart2.Visible = false;
             lblpop2error.Visible = false;
+            lblnorec.Text = "";
             string selhostelname = "";
             for (int i = 0; i < cblpop2hostel.Items.Count; i++)
             {
@@ -283,7 +284,6 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
             // Rows come back one per index_no, item name and item code, summed over the chosen
             // column.
             chartds = da.select_method_wo_parameter(linechartselectquery, "Text");
-            if (chartds.Tables[0].Rows.Count > 0)
             {
                 Chart2.Series.Clear();
                 Chart2.ChartAreas[0].AxisX.TitleFont = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
@@ -325,24 +325,17 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
                         {
                             string colorcode = "";
                             var color = System.Drawing.Color.Empty;
-                            // This random color is never used; the series color comes from the
-                            // item name below.
+                            // Each indent's series gets a random color.
                             color = randomcolor();
-                            // The looked-up name must parse as an integer; any other text throws,
-                            // and the catch ends the whole chart build.
-                            int rbgcolr = Convert.ToInt32(itemname);
-                            // The integer is read as a packed ARGB value; 255 gives alpha 0, blue
-                            // 255, and ToHtml writes it as "#0000FF".
-                            colorcode = ColorTranslator.ToHtml(Color.FromArgb(rbgcolr));
+                            colorcode = ColorTranslator.ToHtml(color);
                             string result = string.Empty;
                             // The filter restricts the default view to one indent, so dv2 shares
                             // that filter and shows only this indent's rows.
                             chartds.Tables[0].DefaultView.RowFilter = "index_no ='" + indexNo.Rows[inno]["index_no"] + "'";
                             dv2 = chartds.Tables[0].DefaultView;
-                            // The series name is the item name with spaces, hyphens and digits
-                            // removed, so two items that differ only in those characters map to
-                            // the same name, and Series.Add then throws.
-                            string pname = str_remove(Convert.ToString(dv2.ToTable().Rows[0]["dispprod_name"]));
+                            // The series name is the menu name with spaces, hyphens and digits
+                            // removed, followed by the indent number, so each indent has its own.
+                            string pname = str_remove(Convert.ToString(dv2.ToTable().Rows[0]["dispprod_name"])) + " (" + indexNo.Rows[inno]["index_no"] + ")";
                             for (int jj = 0; jj < dv2.ToTable().Rows.Count; jj++)
                             {
                                 if (result == string.Empty)
@@ -370,9 +363,8 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
                             Chart2.Series["" + pname + ""].LabelAngle = 0;
                             for (int jj = 0; jj < dv2.ToTable().Rows.Count; jj++)
                             {
-                                // X and Y are both the summed value of the same row, so each point
-                                // lies on the line y = x.
-                                Chart2.Series[pname].Points.AddXY(dv2.ToTable().Rows[jj][getqty], result.Split(',')[jj]);
+                                // X is the item, Y its summed value.
+                                Chart2.Series[pname].Points.AddXY(dv2.ToTable().Rows[jj]["dispprod_code"], result.Split(',')[jj]);
                                 // A point is left without a label only when the value is exactly
                                 // "0.00"; other spellings of zero still get one.
                                 if (barr[jj] == "0.00")
@@ -399,9 +391,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
                 }
                 else
                 {
-                    // This branch is reached only when rows exist but no distinct index_no is
-                    // found. An empty query result skips both branches and leaves the previous
-                    // message unchanged.
+                    // An empty query result has no indent to draw.
                     itempurchaseDiv.Visible = false;
                     Chart2.Visible = false;
                     lblpop2error.Visible = false;

@@ -7,4 +7,4 @@ CREATE TABLE Mess_SessionMaster (Session_PK int, Session_Name nvarchar(100));
 CREATE TABLE INV_Hostel_DyIndent (index_no nvarchar(20), Hostel_Code nvarchar(20), Hos_sessionblockcode nvarchar(20),
     dispprod_date datetime, dispprod_name nvarchar(100));
 CREATE TABLE INV_hostel_dyindent_det (index_no nvarchar(20), dispprod_code nvarchar(20), dispprod_name nvarchar(100),
-    qty decimal(18, 2), linetotal decimal(18, 2));
+    qty float, linetotal float);

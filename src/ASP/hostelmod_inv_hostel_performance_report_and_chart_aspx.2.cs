@@ -125,6 +125,7 @@ namespace ASP {
             // filters, so messages show under the Go button.
             @__ctrl17 = this.__BuildControllblpop2error();
             @__parser.AddParsedSubObject(@__ctrl17);
+            @__parser.AddParsedSubObject(this.__BuildControllblnorec());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </div>\r\n                            <br />\r\n      " +
                         "                      <br />\r\n                            "));
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl18;

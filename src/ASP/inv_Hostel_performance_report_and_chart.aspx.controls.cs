@@ -489,7 +489,44 @@ namespace ASP
             itempurchaseDiv = div;
             div.ID = "itempurchaseDiv";
             div.Controls.Add(__BuildControlChart2());
+            div.Controls.Add(__BuildChartButton("piepop2", "Pie Chart", piepop2_Click));
+            div.Controls.Add(__BuildChartButton("barchartpop2", "Bar Chart", barchartpop2_Click));
+            div.Controls.Add(__BuildChartButton("linepop2", "Line Chart", linepop2_Click));
+            div.Controls.Add(__BuildControlimagechart());
             return div;
+        }
+        /// <summary>
+        /// The chart buttons save a chart as an image and show it in imagechart.
+        /// </summary>
+        private Button __BuildChartButton(string id, string text, System.EventHandler click)
+        {
+            Button button = new Button();
+            button.ApplyStyleSheetSkin(this);
+            button.ID = id;
+            button.Text = text;
+            button.CssClass = "textbox btn";
+            button.Click += click;
+            return button;
+        }
+        private System.Web.UI.WebControls.Image __BuildControlimagechart()
+        {
+            System.Web.UI.WebControls.Image image = new System.Web.UI.WebControls.Image();
+            imagechart = image;
+            image.ApplyStyleSheetSkin(this);
+            image.ID = "imagechart";
+            return image;
+        }
+        /// <summary>
+        /// Tells the user when Go finds nothing to draw.
+        /// </summary>
+        private Label __BuildControllblnorec()
+        {
+            Label label = new Label();
+            lblnorec = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "lblnorec";
+            label.ForeColor = Color.Red;
+            return label;
         }
         #endregion
     }

@@ -116,6 +116,23 @@ namespace HostelMod.Tests
             return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
         }
 
+        /// <summary>The image an img element shows, fetched as the browser does; null when it has none.</summary>
+        public byte[] Image(string id)
+        {
+            Match img = Regex.Match(Html, "<img[^>]*id=\"ctl00_MainContent_" + id + "\"[^>]*>");
+            string src = img.Success ? Attr(img.Value, "src") : null;
+            if (string.IsNullOrEmpty(src))
+                return null;
+            using (WebClient client = new WebClient())
+                return client.DownloadData(new Uri(new Uri(Url), src));
+        }
+
+        /// <summary>The page's view state as text, where the charts keep their series across postbacks.</summary>
+        public string ViewState()
+        {
+            return Encoding.UTF8.GetString(Convert.FromBase64String(fields["__VIEWSTATE"]));
+        }
+
         public bool Has(string id)
         {
             return Html.Contains("id=\"ctl00_MainContent_" + id + "\"");
