@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
@@ -28,10 +29,23 @@ public class DAccess2
     /// <summary>Fills a data set from the query; the type is a CommandType name such as "Text".</summary>
     public DataSet select_method_wo_parameter(string sqlQuery, string commandType)
     {
+        return select_method(sqlQuery, new Hashtable(), commandType);
+    }
+
+    /// <summary>Fills a data set from the query, with its parameters given as name and value.</summary>
+    public DataSet select_method(string sqlQuery, Hashtable parameters, string commandType)
+    {
         DataSet ds = new DataSet();
         using (DbCommand command = OpenCommand(sqlQuery, (CommandType)Enum.Parse(typeof(CommandType), commandType, true)))
         using (command.Connection)
         {
+            foreach (DictionaryEntry entry in parameters)
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.ParameterName = (string)entry.Key;
+                parameter.Value = entry.Value;
+                command.Parameters.Add(parameter);
+            }
             DbDataAdapter adapter = factory.CreateDataAdapter();
             adapter.SelectCommand = command;
             adapter.Fill(ds);

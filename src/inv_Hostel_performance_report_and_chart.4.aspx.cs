@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -124,6 +127,54 @@ public partial class inv_Hostel_performance_report_and_chart
     protected void btnvendor_sup_Click(object sender, EventArgs e) { ShowSection(div5vensuphty); }
     protected void btnmenuexp_hty_Click(object sender, EventArgs e) { ShowSection(div6menuexp); }
     protected void btnwestage_Click(object sender, EventArgs e) { ShowSection(div1itemused); }
+    #endregion
+
+    #region queries
+    /// <summary>
+    /// Adds one parameter a value, for an IN list, and returns their names joined by commas.
+    /// </summary>
+    private static string InParameters(string prefix, IEnumerable<string> values, Hashtable parameters)
+    {
+        List<string> names = new List<string>();
+        foreach (string value in values)
+        {
+            names.Add(prefix + names.Count);
+            parameters.Add(names[names.Count - 1], value);
+        }
+        return string.Join(",", names.ToArray());
+    }
+
+    /// <summary>
+    /// One row a vendor (the mess's hostel code), session and date in the range, with the summed
+    /// quantity or value of what the daily indents drew.
+    /// </summary>
+    private void FillVendorSupply(DataTable records, string[] vendors, DateTime from, DateTime to, string measure)
+    {
+        Hashtable parameters = new Hashtable();
+        parameters.Add("@from", from);
+        parameters.Add("@to", to);
+        string query = "select b.Hostel_Code,b.Hos_sessionblockcode,b.dispprod_date,sum(a." + measure + ") as total"
+            + " from INV_hostel_dyindent_det a,INV_Hostel_DyIndent b where a.index_no=b.index_no"
+            + " and b.Hostel_Code in (" + InParameters("@vendor", vendors, parameters) + ") and b.dispprod_date between @from and @to"
+            + " group by b.Hostel_Code,b.Hos_sessionblockcode,b.dispprod_date order by b.dispprod_date";
+        foreach (DataRow row in da.select_method(query, parameters, "Text").Tables[0].Rows)
+            records.Rows.Add(row[0], row[1], Convert.ToDateTime(row[2]).ToString("dd/MM/yyyy"), row[3]);
+    }
+
+    /// <summary>
+    /// A series a vendor and session, a point a date, labelled with its count.
+    /// </summary>
+    private void DrawVendorSupply(DataTable records)
+    {
+        foreach (DataRow record in records.Rows)
+        {
+            string name = record["Hostel"] + " / " + record["Session"];
+            Series series = Chart3.Series.FindByName(name) ?? Chart3.Series.Add(name);
+            series.ChartType = SeriesChartType.Column;
+            series.Points.AddXY(record["Date"], record["Count"]);
+            series.Points[series.Points.Count - 1].Label = String.Format("{0:0.00}", Convert.ToDouble(record["Count"]));
+        }
+    }
     #endregion
 
     #region go buttons

@@ -405,44 +405,26 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         dtRecords.Columns.Add("Session");
         dtRecords.Columns.Add("Date");
         dtRecords.Columns.Add("Count");
-        for (int i = 0; i < chklstpop6session.Items.Count; i++)
+        for (int i = 0; i < chklstpop5vendorname.Items.Count; i++)
         {
-            if (chklstpop6session.Items[i].Selected == true)
-            {
-                if (sessname == "")
-                {
-                    sessname = Convert.ToString(chklstpop6session.Items[i].Value);
-                }
-                else
-                {
-                    // Values are joined with "','" so that, once wrapped in outer quotes, the list
-                    // reads as a quoted SQL IN list. For example, selected values 1, 2 and 3 give
-                    // 1','2','3.
-                    sessname = sessname + "','" + chklstpop6session.Items[i].Value;
-                }
-            }
-        }
-
-        for (int i = 0; i < chklstpop6hos.Items.Count; i++)
-        {
-            if (chklstpop6hos.Items[i].Selected == true)
+            if (chklstpop5vendorname.Items[i].Selected == true)
             {
                 if (vename == "")
                 {
-                    vename = Convert.ToString(chklstpop6hos.Items[i].Value);
+                    vename = Convert.ToString(chklstpop5vendorname.Items[i].Value);
                 }
                 else
                 {
-                    vename = vename + "','" + chklstpop6hos.Items[i].Value;
+                    vename = vename + "','" + chklstpop5vendorname.Items[i].Value;
                 }
             }
         }
 
 
         DateTime dtfrom = new DateTime();
-        if (txt_pop6fromdate.Text.Trim() != "")
+        if (txtpop5from.Text.Trim() != "")
         {
-            string[] dtsplit = txt_pop6fromdate.Text.Trim().Split('/');
+            string[] dtsplit = txtpop5from.Text.Trim().Split('/');
             // The picker writes dd/MM/yyyy, so the day and month parts are swapped to MM/dd/yyyy
             // before Convert.ToDateTime. That call parses with the current culture. An empty box
             // leaves DateTime.MinValue.
@@ -450,19 +432,28 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         }
 
         DateTime dtto = new DateTime();
-        if (txt_pop6todate.Text.Trim() != "")
+        if (txtpop5to.Text.Trim() != "")
         {
-            string[] dtsplit = txt_pop6todate.Text.Trim().Split('/');
+            string[] dtsplit = txtpop5to.Text.Trim().Split('/');
             // This uses the same day/month swap as the from date. An empty box leaves
             // DateTime.MinValue.
             dtto = Convert.ToDateTime(dtsplit[1] + '/' + dtsplit[0] + '/' + dtsplit[2]);
         }
 
+        if (vename == "" || dtfrom > dtto)
+        {
+            lblpop5error.Text = vename == "" ? "Please Select the Vendor" : "From Date Should not be greater than To Date";
+            Chart3.Visible = false;
+            return;
+        }
+        lblpop5error.Text = "";
+        FillVendorSupply(dtRecords, vename.Split(new[] { "','" }, StringSplitOptions.None), dtfrom, dtto, rdValue.Checked ? "linetotal" : "qty");
+
         Chart3.Visible = true;
-        // The table has only the Hostel, Session, Date and Count columns and no rows at this
-        // point, so the binding gives an empty chart.
+        // The table holds one row per vendor, session and date in the range, with its count.
         Chart3.DataSource = dtRecords;
         Chart3.DataBind();
+        DrawVendorSupply(dtRecords);
 
         Random rnd = new Random();
         // Random.Next(999999) returns 0 to 999998, so the generated ID varies between requests.

@@ -123,6 +123,8 @@ namespace System.Web.UI.DataVisualization.Charting
     {
         public Series this[string name] => Find(s => s.Name == name) ?? throw new ArgumentException("No series named " + name);
 
+        public Series FindByName(string name) => Find(s => s.Name == name);
+
         public Series Add(string name)
         {
             if (Exists(s => s.Name == name))

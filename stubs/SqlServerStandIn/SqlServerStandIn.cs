@@ -2,6 +2,7 @@
 // SQLite (Mono.Data.Sqlite). It translates only the T-SQL the page sends: CONVERT(nvarchar, x), and
 // date literals written 'MM/dd/yyyy' (month first, as SQL Server reads them) against dates stored
 // as yyyy-MM-dd. Registered in Web.config under system.data/DbProviderFactories.
+using System;
 using System.Data;
 using System.Data.Common;
 using System.Text.RegularExpressions;
@@ -44,11 +45,19 @@ namespace SqlServerStandIn
         protected override DbTransaction DbTransaction { get { return inner.Transaction; } set { inner.Transaction = (SqliteTransaction)value; } }
 
         public override void Cancel() { inner.Cancel(); }
-        public override int ExecuteNonQuery() { return inner.ExecuteNonQuery(); }
-        public override object ExecuteScalar() { return inner.ExecuteScalar(); }
+        public override int ExecuteNonQuery() { BindDates(); return inner.ExecuteNonQuery(); }
+        public override object ExecuteScalar() { BindDates(); return inner.ExecuteScalar(); }
         public override void Prepare() { inner.Prepare(); }
         protected override DbParameter CreateDbParameter() { return inner.CreateParameter(); }
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return inner.ExecuteReader(behavior); }
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { BindDates(); return inner.ExecuteReader(behavior); }
+
+        /// <summary>Date parameters are compared as the yyyy-MM-dd text the dates are stored as.</summary>
+        private void BindDates()
+        {
+            foreach (SqliteParameter parameter in inner.Parameters)
+                if (parameter.Value is DateTime)
+                    parameter.Value = ((DateTime)parameter.Value).ToString(((DateTime)parameter.Value).TimeOfDay == TimeSpan.Zero ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss");
+        }
         protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
     }
 }

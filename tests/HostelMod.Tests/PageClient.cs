@@ -169,7 +169,7 @@ namespace HostelMod.Tests
         {
             Reset("insert into Master_Fin_Settings values ('1', '2024-04-01', '2025-03-31')",
                 "insert into Hostel_Registration values ('H1', 'North Hostel'), ('H2', 'South Hostel'), ('H3', 'East Hostel')",
-                "insert into MessMaster values (1, 'H1', 'North Mess'), (2, 'H2', 'South Mess')",
+                "insert into MessMaster values (1, 'H1', 'North Mess'), (2, 'H2', 'South Mess'), (3, 'H3', 'East Mess')",
                 "insert into Mess_SessionMaster values (1, 'Breakfast'), (2, 'Dinner'), (3, 'Lunch')",
                 "insert into INV_Hostel_DyIndent values ('I1', 'H1', '1', '2024-03-04', 'Idli'), ('I2', 'H1', '2', '2024-03-05', 'Rice Meal'),"
                     + " ('I3', 'H2', '1', '2024-03-06', 'Idli'), ('I4', 'H2', '2', '2024-03-12', 'Rice Meal'),"

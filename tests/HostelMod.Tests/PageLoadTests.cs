@@ -12,10 +12,10 @@ namespace HostelMod.Tests
 
             PageClient page = PageClient.Open();
 
-            Assert.Equal(new[] { "North Mess", "South Mess" }, page.Items("chklstpop6hos"));
+            Assert.Equal(new[] { "North Mess", "South Mess", "East Mess" }, page.Items("chklstpop6hos"));
             Assert.Equal(new[] { "Breakfast", "Dinner", "Lunch" }, page.Items("chklstpop6session"));
-            Assert.Equal(new[] { "North Mess", "South Mess" }, page.Items("cblitm"));
-            Assert.Equal(new[] { "North Mess", "South Mess" }, page.Items("chklstpop5vendorname"));
+            Assert.Equal(new[] { "East Mess", "North Mess", "South Mess" }, page.Items("cblitm"));
+            Assert.Equal(new[] { "North Mess", "South Mess", "East Mess" }, page.Items("chklstpop5vendorname"));
             string today = DateTime.Now.ToString("dd/MM/yyyy");
             Assert.Equal(today, page.Text("txtpop5from"));
             Assert.Equal(today, page.Text("txtpop5to"));

@@ -12,7 +12,7 @@ namespace HostelMod.Tests
         [InlineData("btnitem_purchase", "div2Itempurchasehty", "chklst_pop2menuname", "Dal,Oil,Rice")]
         [InlineData("btnmenu_prepaid", "div3menumenuprehty", "ddlpop3hostel", "East Hostel,North Hostel,South Hostel")]
         [InlineData("btncost_pur", "div4costpurhty", "chklstpop4menuname", "Idli,Lunch Meal,Rice Meal")]
-        [InlineData("btnvendor_sup", "div5vensuphty", "chklstpop5vendorname", "North Mess,South Mess")]
+        [InlineData("btnvendor_sup", "div5vensuphty", "chklstpop5vendorname", "North Mess,South Mess,East Mess")]
         [InlineData("btnmenuexp_hty", "div6menuexp", "chklstpop6session", "Breakfast,Dinner,Lunch")]
         public void SectionButtonShowsOnlyItsSectionWithItsLists(string button, string section, string list, string items)
         {
@@ -25,9 +25,9 @@ namespace HostelMod.Tests
         }
 
         [Theory]
-        [InlineData(null, "chkpop6hos", "chklstpop6hos", "txtpop6hos", "Hostel(2)", "Hostel(1)")]
-        [InlineData(null, "chkpop5vendorname", "chklstpop5vendorname", "txtpop5vendorname", "Vendor(2)", "Vendor(1)")]
-        [InlineData(null, "chkitm", "cblitm", "txtitm", "Vendor(2)", "Vendor(1)")]
+        [InlineData(null, "chkpop6hos", "chklstpop6hos", "txtpop6hos", "Hostel(3)", "Hostel(1)")]
+        [InlineData(null, "chkpop5vendorname", "chklstpop5vendorname", "txtpop5vendorname", "Vendor(3)", "Vendor(1)")]
+        [InlineData(null, "chkitm", "cblitm", "txtitm", "Vendor(3)", "Vendor(1)")]
         [InlineData(null, "chkpop3session", "chklstpop3session", "txtpop3session", "Session(3)", "Session(1)")]
         [InlineData(null, "chkpop4menuname", "chklstpop4menuname", "txtpop4menuname", "Menu(3)", "Menu(1)")]
         [InlineData(null, "cbpop2hostel", "cblpop2hostel", "txtpop2hostelname", "Host Name (3)", "Host Name (3)")]
