@@ -110,6 +110,25 @@ public partial class inv_Hostel_performance_report_and_chart
 
     protected void txttodate_Change(object sender, EventArgs e) { txtfromdate_Change(sender, e); }
 
+    #region print
+    /// <summary>
+    /// Where a chart's print button shows, its client function prints the chart's div.
+    /// </summary>
+    protected void Page_PreRender(object sender, EventArgs e)
+    {
+        RegisterPrint("PrintPanel", itemusedDiv, btnprintimag);
+        RegisterPrint("sessionMenuStrengthPrint", menuexpDiv, btnprintSessionMenu);
+    }
+
+    private void RegisterPrint(string function, HtmlGenericControl div, Button button)
+    {
+        if (button.Visible)
+            ClientScript.RegisterClientScriptBlock(GetType(), function, "function " + function + "() { var w = window.open('', '', 'height=600,width=1000');"
+                + " w.document.write('<html><body>' + document.getElementById('" + div.ClientID + "').innerHTML + '</body></html>');"
+                + " w.document.close(); w.print(); return false; }", true);
+    }
+    #endregion
+
     #region sections
     /// <summary>
     /// Shows one report section and hides the others.
@@ -130,6 +149,50 @@ public partial class inv_Hostel_performance_report_and_chart
     #endregion
 
     #region queries
+    private static List<string> SelectedValues(CheckBoxList list)
+    {
+        return list.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Value).ToList();
+    }
+
+    /// <summary>
+    /// Reads a dd/MM/yyyy box the way the Go handlers do: day and month swapped before parsing.
+    /// </summary>
+    private static DateTime ReadDate(TextBox box)
+    {
+        string[] parts = box.Text.Trim().Split('/');
+        return Convert.ToDateTime(parts[1] + '/' + parts[0] + '/' + parts[2]);
+    }
+
+    /// <summary>
+    /// The series a day falls in: its week of the range (counted from the From date), its month,
+    /// its weekday, or the day itself.
+    /// </summary>
+    private static string Period(DateTime day, DateTime from, bool weekwise, bool monthwise, bool weekdays)
+    {
+        return weekwise ? "Week " + ((day - from).Days / 7 + 1) : monthwise ? day.ToString("MMM yyyy")
+            : weekdays ? day.DayOfWeek.ToString() : day.ToString("dd/MM/yyyy");
+    }
+
+    /// <summary>
+    /// Draws one column series a period and one point an item, each the sum of its values, in the
+    /// order they first come; each point is labelled with its sum to two places.
+    /// </summary>
+    private static void DrawTotals(Chart chart, List<Tuple<string, string, double>> values)
+    {
+        chart.Series.Clear();
+        foreach (IGrouping<string, Tuple<string, string, double>> period in values.GroupBy(v => v.Item1))
+        {
+            Series series = chart.Series.Add(period.Key);
+            series.ChartType = SeriesChartType.Column;
+            foreach (IGrouping<string, Tuple<string, string, double>> item in period.GroupBy(v => v.Item2))
+            {
+                double total = item.Sum(v => v.Item3);
+                series.Points.AddXY(item.Key, total);
+                series.Points[series.Points.Count - 1].Label = String.Format("{0:0.00}", total);
+            }
+        }
+    }
+
     /// <summary>
     /// Adds one parameter a value, for an IN list, and returns their names joined by commas.
     /// </summary>
@@ -161,24 +224,69 @@ public partial class inv_Hostel_performance_report_and_chart
             records.Rows.Add(row[0], row[1], Convert.ToDateTime(row[2]).ToString("dd/MM/yyyy"), row[3]);
     }
 
-    /// <summary>
-    /// A series a vendor and session, a point a date, labelled with its count.
-    /// </summary>
-    private void DrawVendorSupply(DataTable records)
-    {
-        foreach (DataRow record in records.Rows)
-        {
-            string name = record["Hostel"] + " / " + record["Session"];
-            Series series = Chart3.Series.FindByName(name) ?? Chart3.Series.Add(name);
-            series.ChartType = SeriesChartType.Column;
-            series.Points.AddXY(record["Date"], record["Count"]);
-            series.Points[series.Points.Count - 1].Label = String.Format("{0:0.00}", Convert.ToDouble(record["Count"]));
-        }
-    }
     #endregion
 
     #region go buttons
-    protected void btngo_Click(object sender, EventArgs e) { }
+    /// <summary>
+    /// Item Used: the items the daily indents issued for the chosen hostels, sessions and menus in
+    /// the range, one series a day, week, month or ticked weekday, grouped by header, sub header or
+    /// item, with direct consumption only when ticked.
+    /// </summary>
+    protected void btngo_Click(object sender, EventArgs e)
+    {
+        try
+        {
+            Chart1.Visible = false;
+            btnprintimag.Visible = false;
+            lblerror.Visible = true;
+            List<string> hostels = SelectedValues(chklsthostelname), sessions = SelectedValues(chklstsession), menus = SelectedValues(chk_lstmenuname);
+            List<string> weekdays = SelectedValues(chklstdaycompar);
+            if (hostels.Count == 0 || sessions.Count == 0 || menus.Count == 0 || (rdodaycom.Checked && weekdays.Count == 0))
+            {
+                lblerror.Text = "Please Select the Hostel, Session, Menu and Day";
+                return;
+            }
+            DateTime fromdate = ReadDate(txtfromdate), todate = ReadDate(txttodate);
+            if (fromdate > todate)
+            {
+                lblerror.Text = "From Date Should not be greater than To Date";
+                return;
+            }
+            lblerror.Visible = false;
+            string group = rdb_headerwise.Checked ? "a.item_header" : rdb_Subheaderwise.Checked ? "a.item_subheader" : "a.dispprod_name";
+            string measure = rdbValue.Checked ? "linetotal" : "qty";
+            Hashtable parameters = new Hashtable();
+            parameters.Add("@from", fromdate);
+            parameters.Add("@to", todate);
+            string query = "select " + group + " as item,b.dispprod_date,sum(a." + measure + ") as total"
+                + " from INV_hostel_dyindent_det a,INV_Hostel_DyIndent b where a.index_no=b.index_no"
+                + " and b.Hostel_Code in (" + InParameters("@hostel", hostels, parameters) + ")"
+                + " and b.Hos_sessionblockcode in (" + InParameters("@session", sessions, parameters) + ")"
+                + " and b.dispprod_name in (" + InParameters("@menu", menus, parameters) + ")"
+                + " and b.dispprod_date between @from and @to" + (chk_directconsum.Checked ? "" : " and b.direct_consumption=0")
+                + " group by " + group + ",b.dispprod_date order by b.dispprod_date," + group;
+            List<Tuple<string, string, double>> values = new List<Tuple<string, string, double>>();
+            foreach (DataRow row in da.select_method(query, parameters, "Text").Tables[0].Rows)
+            {
+                DateTime day = Convert.ToDateTime(row["dispprod_date"]);
+                if (rdodaycom.Checked && !weekdays.Contains(((int)(day.DayOfWeek + 6) % 7).ToString()))
+                    continue;
+                values.Add(Tuple.Create(Period(day, fromdate, rdoweek.Checked, rdomonth.Checked, rdodaycom.Checked), Convert.ToString(row["item"]), Convert.ToDouble(row["total"])));
+            }
+            DrawTotals(Chart1, values);
+            if (Chart1.Series.Count == 0)
+            {
+                lblerror.Text = "No Records Found";
+                lblerror.Visible = true;
+                return;
+            }
+            Chart1.Visible = true;
+            btnprintimag.Visible = true;
+        }
+        catch (Exception ex)
+        {
+        }
+    }
     protected void btnpop3go_Click(object sender, EventArgs e) { }
     protected void btnpop4qty_Click(object sender, EventArgs e) { }
     protected void btnpop4value_Click(object sender, EventArgs e) { }

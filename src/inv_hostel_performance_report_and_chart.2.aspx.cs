@@ -453,7 +453,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         // The table holds one row per vendor, session and date in the range, with its count.
         Chart3.DataSource = dtRecords;
         Chart3.DataBind();
-        DrawVendorSupply(dtRecords);
+        DrawTotals(Chart3, dtRecords.Rows.Cast<DataRow>().Select(row => Tuple.Create(row["Hostel"] + " / " + row["Session"], (string)row["Date"], Convert.ToDouble(row["Count"]))).ToList());
 
         Random rnd = new Random();
         // Random.Next(999999) returns 0 to 999998, so the generated ID varies between requests.

@@ -1,7 +1,8 @@
 // Stand-in for the chart control System.Web.UI.DataVisualization.Charting, which Mono lacks and no
 // package registry serves. A renderer, so a plain one: only the members the page calls. The chart
 // draws its series with System.Drawing (columns, a pie, or lines), renders as an <img> of that
-// picture, and SaveImage writes the picture to a file. Series are kept in view state.
+// picture whose alt text lists the series and their points, and SaveImage writes the picture to
+// a file. Series are kept in view state.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -123,8 +124,6 @@ namespace System.Web.UI.DataVisualization.Charting
     {
         public Series this[string name] => Find(s => s.Name == name) ?? throw new ArgumentException("No series named " + name);
 
-        public Series FindByName(string name) => Find(s => s.Name == name);
-
         public Series Add(string name)
         {
             if (Exists(s => s.Name == name))
@@ -175,7 +174,8 @@ namespace System.Web.UI.DataVisualization.Charting
                 bitmap.Save(stream, ImageFormat.Png);
                 writer.AddAttribute(HtmlTextWriterAttribute.Src, "data:image/png;base64," + Convert.ToBase64String(stream.ToArray()));
             }
-            writer.AddAttribute(HtmlTextWriterAttribute.Alt, string.Join(", ", Series.ConvertAll(s => s.Name).ToArray()));
+            writer.AddAttribute(HtmlTextWriterAttribute.Alt, string.Join("; ", Series.ConvertAll(s => s.Name + ": " + string.Join(", ",
+                s.Points.ConvertAll(p => Convert.ToString(p.XValue, CultureInfo.InvariantCulture) + " = " + p.YValue.ToString("0.##", CultureInfo.InvariantCulture)).ToArray())).ToArray()));
         }
 
         private int Pixels(Unit unit, int fallback)

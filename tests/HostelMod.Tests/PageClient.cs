@@ -127,6 +127,13 @@ namespace HostelMod.Tests
                 return client.DownloadData(new Uri(new Uri(Url), src));
         }
 
+        /// <summary>A chart's alt text: its series and their points ("series: x = y, …; …").</summary>
+        public string Chart(string id)
+        {
+            Match img = Regex.Match(Html, "<img[^>]*id=\"ctl00_MainContent_" + id + "\"[^>]*>");
+            return img.Success ? Attr(img.Value, "alt") : null;
+        }
+
         /// <summary>The page's view state as text, where the charts keep their series across postbacks.</summary>
         public string ViewState()
         {
@@ -162,8 +169,9 @@ namespace HostelMod.Tests
         public static readonly string File = Environment.GetEnvironmentVariable("HOSTEL_DB") ?? "src/App_Data/hostel.db";
 
         /// <summary>
-        /// Three hostels, their messes, three sessions, and daily indents in March 2024; H3, session 3
-        /// and the indent of the 12th fall outside the selections and the range the tests use.
+        /// Three hostels, their messes, three sessions, and daily indents in March 2024 (I2 consumed
+        /// directly); H3, session 3 and the indent of the 12th fall outside the selections and the
+        /// range the tests mostly use.
         /// </summary>
         public static void Seed()
         {
@@ -171,12 +179,13 @@ namespace HostelMod.Tests
                 "insert into Hostel_Registration values ('H1', 'North Hostel'), ('H2', 'South Hostel'), ('H3', 'East Hostel')",
                 "insert into MessMaster values (1, 'H1', 'North Mess'), (2, 'H2', 'South Mess'), (3, 'H3', 'East Mess')",
                 "insert into Mess_SessionMaster values (1, 'Breakfast'), (2, 'Dinner'), (3, 'Lunch')",
-                "insert into INV_Hostel_DyIndent values ('I1', 'H1', '1', '2024-03-04', 'Idli'), ('I2', 'H1', '2', '2024-03-05', 'Rice Meal'),"
-                    + " ('I3', 'H2', '1', '2024-03-06', 'Idli'), ('I4', 'H2', '2', '2024-03-12', 'Rice Meal'),"
-                    + " ('I5', 'H3', '1', '2024-03-05', 'Idli'), ('I6', 'H1', '3', '2024-03-05', 'Lunch Meal')",
-                "insert into INV_hostel_dyindent_det values ('I1', 'R01', 'Rice', 2, 80), ('I1', 'D01', 'Dal', 1, 50),"
-                    + " ('I2', 'R01', 'Rice', 3, 120), ('I2', 'O01', 'Oil', 0.5, 60), ('I3', 'R01', 'Rice', 4, 160),"
-                    + " ('I4', 'R01', 'Rice', 5, 200), ('I5', 'R01', 'Rice', 9, 360), ('I6', 'D01', 'Dal', 7, 350)");
+                "insert into INV_Hostel_DyIndent values ('I1', 'H1', '1', '2024-03-04', 'Idli', 0), ('I2', 'H1', '2', '2024-03-05', 'Rice Meal', 1),"
+                    + " ('I3', 'H2', '1', '2024-03-06', 'Idli', 0), ('I4', 'H2', '2', '2024-03-12', 'Rice Meal', 0),"
+                    + " ('I5', 'H3', '1', '2024-03-05', 'Idli', 0), ('I6', 'H1', '3', '2024-03-05', 'Lunch Meal', 0)",
+                "insert into INV_hostel_dyindent_det values ('I1', 'R01', 'Rice', 2, 80, 'Grains', 'Cereals'), ('I1', 'D01', 'Dal', 1, 50, 'Grains', 'Pulses'),"
+                    + " ('I2', 'R01', 'Rice', 3, 120, 'Grains', 'Cereals'), ('I2', 'O01', 'Oil', 0.5, 60, 'Provisions', 'Oils'),"
+                    + " ('I3', 'R01', 'Rice', 4, 160, 'Grains', 'Cereals'), ('I4', 'R01', 'Rice', 5, 200, 'Grains', 'Cereals'),"
+                    + " ('I5', 'R01', 'Rice', 9, 360, 'Grains', 'Cereals'), ('I6', 'D01', 'Dal', 7, 350, 'Grains', 'Pulses')");
         }
 
         public static void Reset(params string[] inserts)
