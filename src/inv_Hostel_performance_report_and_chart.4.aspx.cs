@@ -19,9 +19,9 @@ public partial class inv_Hostel_performance_report_and_chart
     /// </summary>
     private void BindSectionLists()
     {
-        string hostels = "select Hostel_Code,Hostel_Name from Hostel_Registration order by Hostel_Name";
+        string hostels = "select MessMaster_Code,MessMaster_Name from MessMaster order by MessMaster_Name";
         foreach (ListControl list in new ListControl[] { chklsthostelname, cblpop2hostel, ddlpop2hosname, ddlpop3hostel, ddlpop4hostel })
-            BindDropDownList(list, hostels, "Hostel_Name", "Hostel_Code");
+            BindDropDownList(list, hostels, "MessMaster_Name", "MessMaster_Code");
         string sessions = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
         foreach (ListControl list in new ListControl[] { chklst_pop2session, chklstpop3session, chklstpop4session })
             BindDropDownList(list, sessions, "Session_Name", "Session_PK");
@@ -174,6 +174,23 @@ public partial class inv_Hostel_performance_report_and_chart
     }
 
     /// <summary>
+    /// Puts each row (an item, its dispprod_date and its total) in its period; with Day Comparison
+    /// only the ticked weekdays (0 for Monday to 6 for Sunday) are kept.
+    /// </summary>
+    private static List<Tuple<string, string, double>> ByPeriod(DataTable rows, DateTime from, bool weekwise, bool monthwise, bool dayComparison, List<string> weekdays)
+    {
+        List<Tuple<string, string, double>> values = new List<Tuple<string, string, double>>();
+        foreach (DataRow row in rows.Rows)
+        {
+            DateTime day = Convert.ToDateTime(row["dispprod_date"]);
+            if (dayComparison && !weekdays.Contains(((int)(day.DayOfWeek + 6) % 7).ToString()))
+                continue;
+            values.Add(Tuple.Create(Period(day, from, weekwise, monthwise, dayComparison), Convert.ToString(row["item"]), Convert.ToDouble(row["total"])));
+        }
+        return values;
+    }
+
+    /// <summary>
     /// Draws one column series a period and one point an item, each the sum of its values, in the
     /// order they first come; each point is labelled with its sum to two places.
     /// </summary>
@@ -265,15 +282,7 @@ public partial class inv_Hostel_performance_report_and_chart
                 + " and b.dispprod_name in (" + InParameters("@menu", menus, parameters) + ")"
                 + " and b.dispprod_date between @from and @to" + (chk_directconsum.Checked ? "" : " and b.direct_consumption=0")
                 + " group by " + group + ",b.dispprod_date order by b.dispprod_date," + group;
-            List<Tuple<string, string, double>> values = new List<Tuple<string, string, double>>();
-            foreach (DataRow row in da.select_method(query, parameters, "Text").Tables[0].Rows)
-            {
-                DateTime day = Convert.ToDateTime(row["dispprod_date"]);
-                if (rdodaycom.Checked && !weekdays.Contains(((int)(day.DayOfWeek + 6) % 7).ToString()))
-                    continue;
-                values.Add(Tuple.Create(Period(day, fromdate, rdoweek.Checked, rdomonth.Checked, rdodaycom.Checked), Convert.ToString(row["item"]), Convert.ToDouble(row["total"])));
-            }
-            DrawTotals(Chart1, values);
+            DrawTotals(Chart1, ByPeriod(da.select_method(query, parameters, "Text").Tables[0], fromdate, rdoweek.Checked, rdomonth.Checked, rdodaycom.Checked, weekdays));
             if (Chart1.Series.Count == 0)
             {
                 lblerror.Text = "No Records Found";
@@ -290,7 +299,54 @@ public partial class inv_Hostel_performance_report_and_chart
     protected void btnpop3go_Click(object sender, EventArgs e) { }
     protected void btnpop4qty_Click(object sender, EventArgs e) { }
     protected void btnpop4value_Click(object sender, EventArgs e) { }
-    protected void btngo6_Clcik(object sender, EventArgs e) { }
+    /// <summary>
+    /// Session Menu Expenses / Strength: for the chosen hostels and sessions in the range, each menu's
+    /// spending (the line totals of its indents) or strength (the students registered in the hostels
+    /// it was prepared for, once an indent), one series a day, week, month or ticked weekday.
+    /// </summary>
+    protected void btngo6_Clcik(object sender, EventArgs e)
+    {
+        try
+        {
+            Chart4.Visible = false;
+            btnprintSessionMenu.Visible = false;
+            lblpop6error.Visible = true;
+            List<string> hostels = SelectedValues(chklstpop6hos), sessions = SelectedValues(chklstpop6session), weekdays = SelectedValues(chklstdaycompar1);
+            if (hostels.Count == 0 || sessions.Count == 0 || (rdodaycompar1.Checked && weekdays.Count == 0))
+            {
+                lblpop6error.Text = "Please Select the Hostel, Session and Day";
+                return;
+            }
+            DateTime fromdate = ReadDate(txt_pop6fromdate), todate = ReadDate(txt_pop6todate);
+            if (fromdate > todate)
+            {
+                lblpop6error.Text = "From Date Should not be greater than To Date";
+                return;
+            }
+            lblpop6error.Visible = false;
+            Hashtable parameters = new Hashtable();
+            parameters.Add("@from", fromdate);
+            parameters.Add("@to", todate);
+            string total = rdbstrength.Checked ? "(select count(*) from Hostel_Registration c where c.Hostel_Code=b.Hostel_Code)"
+                : "(select coalesce(sum(a.linetotal),0) from INV_hostel_dyindent_det a where a.index_no=b.index_no)";
+            string query = "select b.dispprod_name as item,b.dispprod_date," + total + " as total from INV_Hostel_DyIndent b"
+                + " where b.Hostel_Code in (" + InParameters("@hostel", hostels, parameters) + ")"
+                + " and b.Hos_sessionblockcode in (" + InParameters("@session", sessions, parameters) + ")"
+                + " and b.dispprod_date between @from and @to order by b.dispprod_date,b.dispprod_name";
+            DrawTotals(Chart4, ByPeriod(da.select_method(query, parameters, "Text").Tables[0], fromdate, rdopop6week.Checked, rdopop6month.Checked, rdodaycompar1.Checked, weekdays));
+            if (Chart4.Series.Count == 0)
+            {
+                lblpop6error.Text = "No Records Found";
+                lblpop6error.Visible = true;
+                return;
+            }
+            Chart4.Visible = true;
+            btnprintSessionMenu.Visible = true;
+        }
+        catch (Exception ex)
+        {
+        }
+    }
 
     /// <summary>
     /// Readies a chart to be saved as an image: it gets a height when it has none.

@@ -1,7 +1,8 @@
 -- The tables and columns that the page's SQL names; plain SQL that SQL Server and the SQLite stand-in both run.
 CREATE TABLE Master_Fin_Settings (FinStdCode nvarchar(20), FinYearStart datetime, FinYearEnd datetime);
--- Hostel_Name: the hostel pickers show it beside the code.
-CREATE TABLE Hostel_Registration (Hostel_Code nvarchar(20), Hostel_Name nvarchar(100));
+-- One row a student registered in a hostel (the Session Menu Strength counts them).
+CREATE TABLE Hostel_Registration (Hostel_Code nvarchar(20));
+-- The messes, one a hostel: MessMaster_Code is the hostel's code.
 CREATE TABLE MessMaster (MessMaster_PK int, MessMaster_Code nvarchar(20), MessMaster_Name nvarchar(100));
 CREATE TABLE Mess_SessionMaster (Session_PK int, Session_Name nvarchar(100));
 -- direct_consumption (1 when the indent was consumed directly): the Item Used report's Direct Consumption filter.

@@ -169,14 +169,14 @@ namespace HostelMod.Tests
         public static readonly string File = Environment.GetEnvironmentVariable("HOSTEL_DB") ?? "src/App_Data/hostel.db";
 
         /// <summary>
-        /// Three hostels, their messes, three sessions, and daily indents in March 2024 (I2 consumed
-        /// directly); H3, session 3 and the indent of the 12th fall outside the selections and the
-        /// range the tests mostly use.
+        /// Three hostels (a student each) and their messes, three sessions, and daily indents in
+        /// March 2024 (I2 consumed directly); H3, session 3 and the indent of the 12th fall outside
+        /// the selections and the range the tests mostly use. More rows may follow.
         /// </summary>
-        public static void Seed()
+        public static void Seed(params string[] more)
         {
-            Reset("insert into Master_Fin_Settings values ('1', '2024-04-01', '2025-03-31')",
-                "insert into Hostel_Registration values ('H1', 'North Hostel'), ('H2', 'South Hostel'), ('H3', 'East Hostel')",
+            Reset(new[] {"insert into Master_Fin_Settings values ('1', '2024-04-01', '2025-03-31')",
+                "insert into Hostel_Registration values ('H1'), ('H2'), ('H3')",
                 "insert into MessMaster values (1, 'H1', 'North Mess'), (2, 'H2', 'South Mess'), (3, 'H3', 'East Mess')",
                 "insert into Mess_SessionMaster values (1, 'Breakfast'), (2, 'Dinner'), (3, 'Lunch')",
                 "insert into INV_Hostel_DyIndent values ('I1', 'H1', '1', '2024-03-04', 'Idli', 0), ('I2', 'H1', '2', '2024-03-05', 'Rice Meal', 1),"
@@ -185,7 +185,7 @@ namespace HostelMod.Tests
                 "insert into INV_hostel_dyindent_det values ('I1', 'R01', 'Rice', 2, 80, 'Grains', 'Cereals'), ('I1', 'D01', 'Dal', 1, 50, 'Grains', 'Pulses'),"
                     + " ('I2', 'R01', 'Rice', 3, 120, 'Grains', 'Cereals'), ('I2', 'O01', 'Oil', 0.5, 60, 'Provisions', 'Oils'),"
                     + " ('I3', 'R01', 'Rice', 4, 160, 'Grains', 'Cereals'), ('I4', 'R01', 'Rice', 5, 200, 'Grains', 'Cereals'),"
-                    + " ('I5', 'R01', 'Rice', 9, 360, 'Grains', 'Cereals'), ('I6', 'D01', 'Dal', 7, 350, 'Grains', 'Pulses')");
+                    + " ('I5', 'R01', 'Rice', 9, 360, 'Grains', 'Cereals'), ('I6', 'D01', 'Dal', 7, 350, 'Grains', 'Pulses')" }.Concat(more).ToArray());
         }
 
         public static void Reset(params string[] inserts)

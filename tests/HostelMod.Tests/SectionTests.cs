@@ -8,9 +8,9 @@ namespace HostelMod.Tests
         static readonly string[] Sections = { "div1itemused", "div2Itempurchasehty", "div3menumenuprehty", "div4costpurhty", "div5vensuphty", "div6menuexp" };
 
         [Theory]
-        [InlineData("btn_itemused", "div1itemused", "chklsthostelname", "North Hostel,East Hostel,South Hostel")]
+        [InlineData("btn_itemused", "div1itemused", "chklsthostelname", "North Mess,East Mess,South Mess")]
         [InlineData("btnitem_purchase", "div2Itempurchasehty", "chklst_pop2menuname", "Dal,Oil,Rice")]
-        [InlineData("btnmenu_prepaid", "div3menumenuprehty", "ddlpop3hostel", "East Hostel,North Hostel,South Hostel")]
+        [InlineData("btnmenu_prepaid", "div3menumenuprehty", "ddlpop3hostel", "East Mess,North Mess,South Mess")]
         [InlineData("btncost_pur", "div4costpurhty", "chklstpop4menuname", "Idli,Lunch Meal,Rice Meal")]
         [InlineData("btnvendor_sup", "div5vensuphty", "chklstpop5vendorname", "North Mess,South Mess,East Mess")]
         [InlineData("btnmenuexp_hty", "div6menuexp", "chklstpop6session", "Breakfast,Dinner,Lunch")]
