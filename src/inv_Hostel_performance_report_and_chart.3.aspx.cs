@@ -420,8 +420,17 @@ public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : gl
     /// </summary>
     private Chart BuildChart4()
     {
+        Chart4 = BuildReportChart("Chart4", "Item Issued", "Menu Name", "Menu Expenses");
+        return Chart4;
+    }
+
+    /// <summary>
+    /// A section's result chart, hidden until its Go draws it, with its legend and its two axis titles.
+    /// </summary>
+    private Chart BuildReportChart(string id, string legendTitle, string bottomText, string leftText)
+    {
         Chart chart = new Chart();
-        chart.ID = "Chart4";
+        chart.ID = id;
         chart.Width = Unit.Pixel(970);
         chart.Visible = false;
         chart.Font.Names = new string[] { "Book Antiqua" };
@@ -429,19 +438,19 @@ public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : gl
         chart.Font.Size = FontUnit.Medium;
 
         Legend legend = new Legend();
-        legend.Title = "Item Issued";
+        legend.Title = legendTitle;
         legend.ShadowOffset = 2;
         legend.Font = new Font("Book Antiqua", 8.25f);
         chart.Legends.Add(legend);
 
         ChartTitle bottomTitle = new ChartTitle();
         bottomTitle.Docking = Docking.Bottom;
-        bottomTitle.Text = "Menu Name";
+        bottomTitle.Text = bottomText;
         chart.Titles.Add(bottomTitle);
 
         ChartTitle leftTitle = new ChartTitle();
         leftTitle.Docking = Docking.Left;
-        leftTitle.Text = "Menu Expenses";
+        leftTitle.Text = leftText;
         chart.Titles.Add(leftTitle);
 
         ChartArea area = new ChartArea();
@@ -452,9 +461,30 @@ public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : gl
         area.AxisY = BuildChartAxis();
         area.AxisX = BuildChartAxis();
         chart.ChartAreas.Add(area);
-
-        Chart4 = chart;
         return chart;
+    }
+
+    /// <summary>
+    /// The result of a section whose markup had none: its chart in a div, like menuexpDiv.
+    /// </summary>
+    private HtmlGenericControl BuildResultDiv(string id, Chart chart)
+    {
+        HtmlGenericControl div = new HtmlGenericControl("div");
+        div.ID = id;
+        div.Controls.Add(chart);
+        return div;
+    }
+
+    private HtmlGenericControl BuildMenuPrepDiv()
+    {
+        Chart5 = BuildReportChart("Chart5", "Date", "Menu Name", "Times Prepared");
+        return menuprepDiv = BuildResultDiv("menuprepDiv", Chart5);
+    }
+
+    private HtmlGenericControl BuildCostPurDiv()
+    {
+        Chart6 = BuildReportChart("Chart6", "Measure", "Menu Name", "Quantity / Value");
+        return costpurDiv = BuildResultDiv("costpurDiv", Chart6);
     }
 
     /// <summary>

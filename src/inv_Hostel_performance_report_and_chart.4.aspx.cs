@@ -155,10 +155,13 @@ public partial class inv_Hostel_performance_report_and_chart
     }
 
     /// <summary>
-    /// Reads a dd/MM/yyyy box the way the Go handlers do: day and month swapped before parsing.
+    /// Reads a dd/MM/yyyy box the way the Go handlers do: day and month swapped before parsing. An
+    /// empty box leaves DateTime.MinValue.
     /// </summary>
     private static DateTime ReadDate(TextBox box)
     {
+        if (box.Text.Trim() == "")
+            return new DateTime();
         string[] parts = box.Text.Trim().Split('/');
         return Convert.ToDateTime(parts[1] + '/' + parts[0] + '/' + parts[2]);
     }
@@ -253,23 +256,13 @@ public partial class inv_Hostel_performance_report_and_chart
     {
         try
         {
-            Chart1.Visible = false;
             btnprintimag.Visible = false;
-            lblerror.Visible = true;
             List<string> hostels = SelectedValues(chklsthostelname), sessions = SelectedValues(chklstsession), menus = SelectedValues(chk_lstmenuname);
             List<string> weekdays = SelectedValues(chklstdaycompar);
-            if (hostels.Count == 0 || sessions.Count == 0 || menus.Count == 0 || (rdodaycom.Checked && weekdays.Count == 0))
-            {
-                lblerror.Text = "Please Select the Hostel, Session, Menu and Day";
-                return;
-            }
             DateTime fromdate = ReadDate(txtfromdate), todate = ReadDate(txttodate);
-            if (fromdate > todate)
-            {
-                lblerror.Text = "From Date Should not be greater than To Date";
+            if (!CheckChoices(lblerror, Chart1, hostels.Count > 0 && sessions.Count > 0 && menus.Count > 0 && (!rdodaycom.Checked || weekdays.Count > 0),
+                "Please Select the Hostel, Session, Menu and Day", fromdate, todate))
                 return;
-            }
-            lblerror.Visible = false;
             string group = rdb_headerwise.Checked ? "a.item_header" : rdb_Subheaderwise.Checked ? "a.item_subheader" : "a.dispprod_name";
             string measure = rdbValue.Checked ? "linetotal" : "qty";
             Hashtable parameters = new Hashtable();
@@ -283,22 +276,90 @@ public partial class inv_Hostel_performance_report_and_chart
                 + " and b.dispprod_date between @from and @to" + (chk_directconsum.Checked ? "" : " and b.direct_consumption=0")
                 + " group by " + group + ",b.dispprod_date order by b.dispprod_date," + group;
             DrawTotals(Chart1, ByPeriod(da.select_method(query, parameters, "Text").Tables[0], fromdate, rdoweek.Checked, rdomonth.Checked, rdodaycom.Checked, weekdays));
-            if (Chart1.Series.Count == 0)
-            {
-                lblerror.Text = "No Records Found";
-                lblerror.Visible = true;
-                return;
-            }
-            Chart1.Visible = true;
-            btnprintimag.Visible = true;
+            btnprintimag.Visible = Chart1.Visible = Say(lblerror, Chart1.Series.Count > 0 ? "" : "No Records Found");
         }
         catch (Exception ex)
         {
         }
     }
-    protected void btnpop3go_Click(object sender, EventArgs e) { }
-    protected void btnpop4qty_Click(object sender, EventArgs e) { }
-    protected void btnpop4value_Click(object sender, EventArgs e) { }
+    /// <summary>
+    /// Checks a section's choices and dates, saying in its error label what is wrong; the chart
+    /// stays hidden unless they are good.
+    /// </summary>
+    private static bool CheckChoices(Label error, Chart chart, bool chosen, string message, DateTime fromdate, DateTime todate)
+    {
+        chart.Visible = false;
+        return Say(error, !chosen ? message : fromdate > todate ? "From Date Should not be greater than To Date" : "");
+    }
+
+    /// <summary>
+    /// Shows the message in the label, which hides when there is none; true when there is none.
+    /// </summary>
+    private static bool Say(Label error, string message)
+    {
+        error.Text = message;
+        error.Visible = message != "";
+        return message == "";
+    }
+
+    /// <summary>
+    /// Menu Preparation: how often each menu was prepared each day of the range, for the chosen
+    /// hostel and sessions.
+    /// </summary>
+    protected void btnpop3go_Click(object sender, EventArgs e)
+    {
+        try
+        {
+            List<string> sessions = SelectedValues(chklstpop3session);
+            DateTime fromdate = ReadDate(txtpop3from), todate = ReadDate(txtpop3to);
+            if (!CheckChoices(lblpop3error, Chart5, ddlpop3hostel.SelectedValue != "" && sessions.Count > 0, "Please Select the Hostel and Session", fromdate, todate))
+                return;
+            Hashtable parameters = new Hashtable();
+            parameters.Add("@hostel", ddlpop3hostel.SelectedValue);
+            parameters.Add("@from", fromdate);
+            parameters.Add("@to", todate);
+            string query = "select b.dispprod_name as item,b.dispprod_date,count(*) as total from INV_Hostel_DyIndent b"
+                + " where b.Hostel_Code=@hostel and b.Hos_sessionblockcode in (" + InParameters("@session", sessions, parameters) + ")"
+                + " and b.dispprod_date between @from and @to group by b.dispprod_name,b.dispprod_date order by b.dispprod_date,b.dispprod_name";
+            DrawTotals(Chart5, ByPeriod(da.select_method(query, parameters, "Text").Tables[0], fromdate, false, false, false, null));
+            Chart5.Visible = Say(lblpop3error, Chart5.Series.Count > 0 ? "" : "No Records Found");
+        }
+        catch (Exception ex)
+        {
+        }
+    }
+
+    protected void btnpop4qty_Click(object sender, EventArgs e) { DrawCostPurchase("qty", "Quantity"); }
+    protected void btnpop4value_Click(object sender, EventArgs e) { DrawCostPurchase("linetotal", "Value"); }
+
+    /// <summary>
+    /// Cost Purchase: the quantity or the line total of each chosen menu in the range, for the
+    /// chosen hostel and sessions.
+    /// </summary>
+    private void DrawCostPurchase(string measure, string seriesName)
+    {
+        try
+        {
+            List<string> sessions = SelectedValues(chklstpop4session), menus = SelectedValues(chklstpop4menuname);
+            DateTime fromdate = ReadDate(txtpop4from), todate = ReadDate(txtpop4to);
+            if (!CheckChoices(lblpop4error, Chart6, ddlpop4hostel.SelectedValue != "" && sessions.Count > 0 && menus.Count > 0, "Please Select the Hostel, Session and Menu", fromdate, todate))
+                return;
+            Hashtable parameters = new Hashtable();
+            parameters.Add("@hostel", ddlpop4hostel.SelectedValue);
+            parameters.Add("@from", fromdate);
+            parameters.Add("@to", todate);
+            string query = "select b.dispprod_name as item,sum(a." + measure + ") as total from INV_hostel_dyindent_det a,INV_Hostel_DyIndent b"
+                + " where a.index_no=b.index_no and b.Hostel_Code=@hostel and b.Hos_sessionblockcode in (" + InParameters("@session", sessions, parameters) + ")"
+                + " and b.dispprod_name in (" + InParameters("@menu", menus, parameters) + ")"
+                + " and b.dispprod_date between @from and @to group by b.dispprod_name order by b.dispprod_name";
+            DrawTotals(Chart6, da.select_method(query, parameters, "Text").Tables[0].Rows.Cast<DataRow>()
+                .Select(row => Tuple.Create(seriesName, Convert.ToString(row["item"]), Convert.ToDouble(row["total"]))).ToList());
+            Chart6.Visible = Say(lblpop4error, Chart6.Series.Count > 0 ? "" : "No Records Found");
+        }
+        catch (Exception ex)
+        {
+        }
+    }
     /// <summary>
     /// Session Menu Expenses / Strength: for the chosen hostels and sessions in the range, each menu's
     /// spending (the line totals of its indents) or strength (the students registered in the hostels
@@ -308,22 +369,12 @@ public partial class inv_Hostel_performance_report_and_chart
     {
         try
         {
-            Chart4.Visible = false;
             btnprintSessionMenu.Visible = false;
-            lblpop6error.Visible = true;
             List<string> hostels = SelectedValues(chklstpop6hos), sessions = SelectedValues(chklstpop6session), weekdays = SelectedValues(chklstdaycompar1);
-            if (hostels.Count == 0 || sessions.Count == 0 || (rdodaycompar1.Checked && weekdays.Count == 0))
-            {
-                lblpop6error.Text = "Please Select the Hostel, Session and Day";
-                return;
-            }
             DateTime fromdate = ReadDate(txt_pop6fromdate), todate = ReadDate(txt_pop6todate);
-            if (fromdate > todate)
-            {
-                lblpop6error.Text = "From Date Should not be greater than To Date";
+            if (!CheckChoices(lblpop6error, Chart4, hostels.Count > 0 && sessions.Count > 0 && (!rdodaycompar1.Checked || weekdays.Count > 0),
+                "Please Select the Hostel, Session and Day", fromdate, todate))
                 return;
-            }
-            lblpop6error.Visible = false;
             Hashtable parameters = new Hashtable();
             parameters.Add("@from", fromdate);
             parameters.Add("@to", todate);
@@ -334,14 +385,7 @@ public partial class inv_Hostel_performance_report_and_chart
                 + " and b.Hos_sessionblockcode in (" + InParameters("@session", sessions, parameters) + ")"
                 + " and b.dispprod_date between @from and @to order by b.dispprod_date,b.dispprod_name";
             DrawTotals(Chart4, ByPeriod(da.select_method(query, parameters, "Text").Tables[0], fromdate, rdopop6week.Checked, rdopop6month.Checked, rdodaycompar1.Checked, weekdays));
-            if (Chart4.Series.Count == 0)
-            {
-                lblpop6error.Text = "No Records Found";
-                lblpop6error.Visible = true;
-                return;
-            }
-            Chart4.Visible = true;
-            btnprintSessionMenu.Visible = true;
+            btnprintSessionMenu.Visible = Chart4.Visible = Say(lblpop6error, Chart4.Series.Count > 0 ? "" : "No Records Found");
         }
         catch (Exception ex)
         {

@@ -40,6 +40,8 @@ public partial class inv_Hostel_performance_report_and_chart
     protected global::System.Web.UI.DataVisualization.Charting.Chart Chart2;
     protected global::System.Web.UI.DataVisualization.Charting.Chart Chart3;
     protected global::System.Web.UI.DataVisualization.Charting.Chart Chart4;
+    protected global::System.Web.UI.DataVisualization.Charting.Chart Chart5;
+    protected global::System.Web.UI.DataVisualization.Charting.Chart Chart6;
     protected global::System.Web.UI.WebControls.CheckBox chk_directconsum;
     protected global::System.Web.UI.WebControls.CheckBoxList chk_lstmenuname;
     protected global::System.Web.UI.WebControls.CheckBox chkdaycompar;
@@ -68,6 +70,7 @@ public partial class inv_Hostel_performance_report_and_chart
     protected global::System.Web.UI.WebControls.CheckBox chkpop6hos;
     protected global::System.Web.UI.WebControls.CheckBox chkpop6session;
     protected global::System.Web.UI.WebControls.CheckBox chksessionname;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl costpurDiv;
     protected global::System.Web.UI.WebControls.DropDownList ddlpop2hosname;
     protected global::System.Web.UI.WebControls.DropDownList ddlpop3hostel;
     protected global::System.Web.UI.WebControls.DropDownList ddlpop4hostel;
@@ -116,6 +119,7 @@ public partial class inv_Hostel_performance_report_and_chart
     protected global::System.Web.UI.WebControls.Label lbltodate;
     protected global::System.Web.UI.WebControls.Label lbltodate0;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl menuexpDiv;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl menuprepDiv;
     protected global::System.Web.UI.WebControls.Panel p0;
     protected global::System.Web.UI.WebControls.Panel p00;
     protected global::System.Web.UI.WebControls.Panel p1;

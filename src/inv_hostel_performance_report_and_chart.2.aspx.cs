@@ -440,13 +440,8 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
             dtto = Convert.ToDateTime(dtsplit[1] + '/' + dtsplit[0] + '/' + dtsplit[2]);
         }
 
-        if (vename == "" || dtfrom > dtto)
-        {
-            lblpop5error.Text = vename == "" ? "Please Select the Vendor" : "From Date Should not be greater than To Date";
-            Chart3.Visible = false;
+        if (!CheckChoices(lblpop5error, Chart3, vename != "", "Please Select the Vendor", dtfrom, dtto))
             return;
-        }
-        lblpop5error.Text = "";
         FillVendorSupply(dtRecords, vename.Split(new[] { "','" }, StringSplitOptions.None), dtfrom, dtto, rdValue.Checked ? "linetotal" : "qty");
 
         Chart3.Visible = true;

@@ -589,6 +589,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl12;
             @__ctrl12 = this.__BuildControllblpop3error();
             @__parser.AddParsedSubObject(@__ctrl12);
+            @__parser.AddParsedSubObject(this.BuildMenuPrepDiv());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </div>\r\n                        </center>\r\n       " +
                         "             </center>\r\n                </div>\r\n            "));
             return @__ctrl;

@@ -207,6 +207,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Label @__ctrl15;
             @__ctrl15 = this.__BuildControllblpop4error();
             __parser.AddParsedSubObject(@__ctrl15);
+            __parser.AddParsedSubObject(this.BuildCostPurDiv());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                        </div>\r\n                    </center>\r\n                    <br />\r\n                </div>\r\n            "));
             return @__ctrl;
         }
