@@ -25,7 +25,7 @@ nginx -c "$run/nginx.conf" -p "$run" > "$run/nginx.log" 2>&1 &
 echo $! > "$run/nginx.pid"
 url="http://127.0.0.1:$PORT/HostelMod/inv_Hostel_performance_report_and_chart.aspx"
 for i in $(seq 1 60); do
-  curl -s -o /dev/null "$url" && break
+  [ "$(curl -s -o /dev/null -w '%{http_code}' "$url")" = 200 ] && break
   sleep 1
 done
 echo "$url"

@@ -11,4 +11,10 @@ rm -f "$HOSTEL_DB"
 trap './start.sh stop' EXIT
 dotnet build tests/HostelMod.Tests -nologo -v q
 runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-mono "$runner" tests/HostelMod.Tests/bin/Debug/HostelMod.Tests.dll -parallel none
+status=0
+mono "$runner" tests/HostelMod.Tests/bin/Debug/HostelMod.Tests.dll -parallel none -noColor > .run/tests.log 2>&1 || status=$?
+cat .run/tests.log
+# The totals again as one plain line: "N passed, N failed".
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' .run/tests.log \
+  | awk '{ print "tests: " $1 - $2 - $3 - $4 " passed, " $2 + $3 " failed" }'
+exit $status
