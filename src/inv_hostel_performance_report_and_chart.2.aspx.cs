@@ -383,7 +383,6 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     /// </summary>
     protected void btnpop5go_Click(object sender, EventArgs e)
     {
-        string sessname = string.Empty;
         string vename = string.Empty;
         string imname = string.Empty;
         ArrayList ihist5 = new ArrayList();
