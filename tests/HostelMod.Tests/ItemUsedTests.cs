@@ -16,7 +16,7 @@ namespace HostelMod.Tests
         [Fact]
         public void GoDrawsTheItemsIssuedEachDay()
         {
-            PageClient page = Choose("01/03/2024", "10/03/2024").Tick("rdoday", group: "day").Tick("rdbquantity", group: "day1")
+            PageClient page = Choose("04/03/2024", "10/03/2024").Tick("rdoday", group: "day").Tick("rdbquantity", group: "day1")
                 .Tick("rdb_itemwise", group: "grdo").Tick("chk_directconsum").Click("btngo");
 
             Assert.Equal("04/03/2024: Dal = 1, Rice = 2; 05/03/2024: Oil = 0.5, Rice = 3; 06/03/2024: Rice = 4", page.Chart("Chart1"));
