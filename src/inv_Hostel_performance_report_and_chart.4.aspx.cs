@@ -26,6 +26,10 @@ public partial class inv_Hostel_performance_report_and_chart
         foreach (ListControl list in new ListControl[] { chklst_pop2session, chklstpop3session, chklstpop4session })
             BindDropDownList(list, sessions, "Session_Name", "Session_PK");
         BindDropDownList(chklst_pop2menuname, "select distinct dispprod_code,dispprod_name from INV_hostel_dyindent_det order by dispprod_name", "dispprod_name", "dispprod_code");
+        // Item Purchase hides its session and menu pickers, so both start with every item ticked.
+        chkpop2session.Checked = chkpop2menuname.Checked = true;
+        chkpop2session_checkedchange(chkpop2session, EventArgs.Empty);
+        chkpop2menuname_Change(chkpop2menuname, EventArgs.Empty);
         string menus = "select distinct dispprod_name from INV_Hostel_DyIndent order by dispprod_name";
         foreach (ListControl list in new ListControl[] { chk_lstmenuname, chklstpop4menuname })
             BindDropDownList(list, menus, "dispprod_name", "dispprod_name");

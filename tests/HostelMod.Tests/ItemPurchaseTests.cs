@@ -5,14 +5,12 @@ namespace HostelMod.Tests
 {
     public class ItemPurchaseTests
     {
-        /// <summary>North and South hostels, Breakfast and Dinner, every item, Quantity.</summary>
+        /// <summary>Every mess through its Select All, and Quantity; the hidden session and menu pickers stay as the page fills them.</summary>
         static PageClient Choose(string from, string to)
         {
             Db.Seed();
-            PageClient page = PageClient.Open();
-            page.Tick("cblpop2hostel$1").Tick("cblpop2hostel$2").Tick("chklst_pop2session$0").Tick("chklst_pop2session$1")
-                .Tick("chkpop2menuname").Change("chkpop2menuname");
-            return page.Set("txtpop2from", from).Set("txtpop2to", to).Tick("rdopop2Qty", group: "pop2qty");
+            return PageClient.Open().Tick("cbpop2hostel").Change("cbpop2hostel")
+                .Set("txtpop2from", from).Set("txtpop2to", to).Tick("rdopop2Qty", group: "pop2qty");
         }
 
         static void AssertJpeg(byte[] image)
@@ -31,9 +29,9 @@ namespace HostelMod.Tests
 
             AssertJpeg(page.Image("imagechart"));
             string state = page.ViewState();
-            foreach (string series in new[] { "Idli (I1)", "RiceMeal (I2)", "Idli (I3)", "(2.00)", "(1.00)", "(3.00)", "(0.50)", "(4.00)" })
+            foreach (string series in new[] { "Idli (I1)", "RiceMeal (I2)", "Idli (I3)", "Idli (I5)", "LunchMeal (I6)", "(2.00)", "(1.00)", "(3.00)", "(0.50)", "(4.00)", "(9.00)", "(7.00)" })
                 Assert.Contains(series, state);
-            foreach (string outside in new[] { "(I4)", "(I5)", "(I6)", "(5.00)", "(9.00)", "(7.00)" })
+            foreach (string outside in new[] { "(I4)", "(5.00)" })
                 Assert.DoesNotContain(outside, state);
 
             page.Click("barchartpop2");
