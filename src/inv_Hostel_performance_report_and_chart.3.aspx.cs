@@ -83,6 +83,7 @@ public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : gl
         div.ID = "div6menuexp";
         div6menuexp = div;
         IParserAccessor parser = div;
+        AddHtml(parser, "\r\n<div>\r\n<center>\r\n<table class=\"maintablestyle\">\r\n<tr>\r\n<td>\r\n");
         parser.AddParsedSubObject(BuildLblPop6Hostel());
         AddHtml(parser, "\r\n</td>\r\n<td>\r\n");
         parser.AddParsedSubObject(BuildUpp11());

@@ -21,6 +21,7 @@ namespace HostelMod.Tests
             Assert.Equal("04/03/2024: Idli = 130; 05/03/2024: Rice Meal = 180; 06/03/2024: Idli = 160", page.Chart("Chart4"));
             Assert.True(page.Has("btnprintSessionMenu"));
             Assert.Contains("function sessionMenuStrengthPrint()", page.Html);
+            Assert.Matches("id=\"ctl00_MainContent_div6menuexp\">\\s*<div>\\s*<center>\\s*<table class=\"maintablestyle\">\\s*<tr>\\s*<td>\\s*<span id=\"ctl00_MainContent_lblpop6hostel\"", page.Html);
         }
 
         [Theory]
