@@ -5,10 +5,10 @@ namespace HostelMod.Tests
 {
     public class ItemPurchaseTests
     {
-        /// <summary>Every mess through its Select All, and Quantity; the hidden session and menu pickers stay as the page fills them.</summary>
+        /// <summary>Every mess through its Select All, and Quantity; the hidden session and menu pickers stay as the page fills them. North Hostel has two students.</summary>
         static PageClient Choose(string from, string to)
         {
-            Db.Seed();
+            Db.Seed("insert into Hostel_Registration values ('H1')");
             return PageClient.Open().Tick("cbpop2hostel").Change("cbpop2hostel")
                 .Set("txtpop2from", from).Set("txtpop2to", to).Tick("rdopop2Qty", group: "pop2qty");
         }
