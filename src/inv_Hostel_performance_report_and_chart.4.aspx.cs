@@ -284,6 +284,7 @@ public partial class inv_Hostel_performance_report_and_chart
         }
         catch (Exception ex)
         {
+            Say(lblerror, ex.Message);
         }
     }
     /// <summary>
@@ -330,6 +331,7 @@ public partial class inv_Hostel_performance_report_and_chart
         }
         catch (Exception ex)
         {
+            Say(lblpop3error, ex.Message);
         }
     }
 
@@ -362,6 +364,7 @@ public partial class inv_Hostel_performance_report_and_chart
         }
         catch (Exception ex)
         {
+            Say(lblpop4error, ex.Message);
         }
     }
     /// <summary>
@@ -393,6 +396,7 @@ public partial class inv_Hostel_performance_report_and_chart
         }
         catch (Exception ex)
         {
+            Say(lblpop6error, ex.Message);
         }
     }
 

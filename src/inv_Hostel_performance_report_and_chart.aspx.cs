@@ -184,8 +184,8 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     }
     #endregion
     /// <summary>
-    /// Builds the line chart from the selected hostels, sessions, items and dates. Every failure is
-    /// swallowed by the empty catch, so an error leaves the page showing whatever it showed before.
+    /// Builds the line chart from the selected hostels, sessions, items and dates. A failure is
+    /// shown in the error label.
     /// </summary>
     protected void btnpop2go_Click(object sender, EventArgs e)
     {
@@ -401,6 +401,8 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         }
         catch (Exception ex)
         {
+            lblpop2error.Text = ex.Message;
+            lblpop2error.Visible = true;
         }
     }
     /// <summary>

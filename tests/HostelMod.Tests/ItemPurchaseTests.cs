@@ -53,6 +53,7 @@ namespace HostelMod.Tests
         [Theory]
         [InlineData("10/03/2024", "10/03/2024", "lblpop2error", "From Date Should not be greater than or Equal to To Date")]
         [InlineData("13/03/2024", "20/03/2024", "lblnorec", "No Records Found")]
+        [InlineData("", "10/03/2024", "lblpop2error", "Index was outside the bounds of the array.")]
         public void GoTellsWhyItDrawsNothing(string from, string to, string label, string message)
         {
             PageClient page = Choose(from, to).Click("btnpop2go").Click("linepop2");

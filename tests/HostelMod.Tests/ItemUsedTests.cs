@@ -52,6 +52,7 @@ namespace HostelMod.Tests
         [Theory]
         [InlineData("10/03/2024", "01/03/2024", true, "From Date Should not be greater than To Date")]
         [InlineData("01/03/2024", "10/03/2024", false, "Please Select the Hostel, Session, Menu and Day")]
+        [InlineData("01-03-2024", "10/03/2024", true, "Index was outside the bounds of the array.")]
         public void GoWithNothingSelectedOrFromAfterToDrawsNothing(string from, string to, bool hostels, string message)
         {
             PageClient page = Choose(from, to).Tick("chklsthostelname$1", hostels).Tick("chklsthostelname$2", hostels).Click("btngo");

@@ -37,6 +37,8 @@ namespace HostelMod.Tests
         [InlineData("3", "btnpop3go", "01/03/2024", "10/03/2024", false, "Please Select the Hostel and Session")]
         [InlineData("4", "btnpop4qty", "10/03/2024", "01/03/2024", true, "From Date Should not be greater than To Date")]
         [InlineData("4", "btnpop4value", "01/03/2024", "10/03/2024", false, "Please Select the Hostel, Session and Menu")]
+        [InlineData("3", "btnpop3go", "01-03-2024", "10/03/2024", true, "Index was outside the bounds of the array.")]
+        [InlineData("4", "btnpop4qty", "01-03-2024", "10/03/2024", true, "Index was outside the bounds of the array.")]
         public void GoWithNothingSelectedOrFromAfterToDrawsNothing(string section, string button, string from, string to, bool sessions, string message)
         {
             PageClient page = Open().Set("ddlpop" + section + "hostel", "H1").Tick("chklstpop" + section + "session$0", sessions)

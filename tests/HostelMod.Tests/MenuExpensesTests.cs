@@ -46,6 +46,7 @@ namespace HostelMod.Tests
         [Theory]
         [InlineData("10/03/2024", "01/03/2024", true, "From Date Should not be greater than To Date")]
         [InlineData("01/03/2024", "10/03/2024", false, "Please Select the Hostel, Session and Day")]
+        [InlineData("01-03-2024", "10/03/2024", true, "Index was outside the bounds of the array.")]
         public void GoWithNothingSelectedOrFromAfterToDrawsNothing(string from, string to, bool sessions, string message)
         {
             PageClient page = Choose(from, to).Tick("chklstpop6session$0", sessions).Tick("chklstpop6session$1", sessions).Click("btngo6");
