@@ -52,8 +52,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         }
     }
     /// <summary>
-    /// The Select All box ends up checked only when the last item is selected, because every
-    /// unselected item clears it again. The caption, once set, shows the total item count, not how
+    /// The Select All box ends up checked only when every item is selected. The caption shows how
     /// many are selected.
     /// </summary>
     protected void cblpop2hostel_Change(object sender, EventArgs e)
@@ -62,15 +61,14 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         {
             txtpop2hostelname.Text = "--Select--";
             cbpop2hostel.Checked = false;
+            int cout = 0;
             for (int i = 0; i < cblpop2hostel.Items.Count; i++)
             {
                 if (cblpop2hostel.Items[i].Selected == true)
                 {
-                    if (cbpop2hostel.Checked == false)
-                    {
-                        cbpop2hostel.Checked = true;
-                        txtpop2hostelname.Text = "Host Name (" + cblpop2hostel.Items.Count + ")";
-                    }
+                    cout = cout + 1;
+                    cbpop2hostel.Checked = cout == cblpop2hostel.Items.Count;
+                    txtpop2hostelname.Text = "Host Name (" + cout + ")";
                 }
                 else
                 {
@@ -111,17 +109,16 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         {
             txtpop2sessionname.Text = "--Select--";
             chkpop2session.Checked = false;
+            int cout = 0;
             for (int i = 0; i < chklst_pop2session.Items.Count; i++)
             {
                 if (chklst_pop2session.Items[i].Selected == true)
                 {
-                    if (chkpop2session.Checked == false)
-                    {
-                        chkpop2session.Checked = true;
-                        // This caption starts with a lower-case "s", so it never equals the
-                        // "Session Name (2)" text tested in the Go handler.
-                        txtpop2sessionname.Text = "session Name (" + chklst_pop2session.Items.Count + ")";
-                    }
+                    cout = cout + 1;
+                    chkpop2session.Checked = cout == chklst_pop2session.Items.Count;
+                    // This caption starts with a lower-case "s", so it never equals the
+                    // "Session Name (2)" text tested in the Go handler.
+                    txtpop2sessionname.Text = "session Name (" + cout + ")";
                 }
                 else
                 {
@@ -162,15 +159,14 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         {
             txtpop2menuname.Text = "--Select--";
             chkpop2menuname.Checked = false;
+            int cout = 0;
             for (int i = 0; i < chklst_pop2menuname.Items.Count; i++)
             {
                 if (chklst_pop2menuname.Items[i].Selected == true)
                 {
-                    if (chkpop2menuname.Checked == false)
-                    {
-                        chkpop2menuname.Checked = true;
-                        txtpop2menuname.Text = "Itemhead Name (" + chklst_pop2menuname.Items.Count + ")";
-                    }
+                    cout = cout + 1;
+                    chkpop2menuname.Checked = cout == chklst_pop2menuname.Items.Count;
+                    txtpop2menuname.Text = "Itemhead Name (" + cout + ")";
                 }
                 else
                 {

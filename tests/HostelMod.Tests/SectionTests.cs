@@ -30,7 +30,7 @@ namespace HostelMod.Tests
         [InlineData(null, "chkitm", "cblitm", "txtitm", "Vendor(3)", "Vendor(1)")]
         [InlineData(null, "chkpop3session", "chklstpop3session", "txtpop3session", "Session(3)", "Session(1)")]
         [InlineData(null, "chkpop4menuname", "chklstpop4menuname", "txtpop4menuname", "Menu(3)", "Menu(1)")]
-        [InlineData(null, "cbpop2hostel", "cblpop2hostel", "txtpop2hostelname", "Host Name (3)", "Host Name (3)")]
+        [InlineData(null, "cbpop2hostel", "cblpop2hostel", "txtpop2hostelname", "Host Name (3)", "Host Name (1)")]
         [InlineData("btn_itemused", "chkhostelname", "chklsthostelname", "txthostel", "Hostel(3)", "Hostel(1)")]
         [InlineData("btn_itemused", "chksessionname", "chklstsession", "txtsessionname", "Session(3)", "Session(1)")]
         [InlineData("btn_itemused", "chkmenuname", "chk_lstmenuname", "txtmenuname", "Menu(3)", "Menu(1)")]
