@@ -456,14 +456,12 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         string imagepath = "";
         Chart3 = this.Chartfun(Chart3);
         Chart3.RenderType = RenderType.ImageTag;
-        // The counter is static and shared, so concurrent requests can read the same value and
-        // overwrite each other's file. It also restarts at zero when the app restarts, so older
-        // files are written over.
-        imagepath = "Chart" + count + ".jpeg";
+        // The counter is static and shared; each request takes its own number from it at once. It
+        // restarts at zero when the app restarts, so older files are written over.
+        imagepath = "Chart" + System.Threading.Interlocked.Increment(ref count) + ".jpeg";
         // The image is written into the page's folder on the server, so the process needs write
         // access there.
         Chart3.SaveImage(Server.MapPath(imagepath));
-        count++;
         imagechart.ImageUrl = imagepath;
     }
     #endregion
@@ -473,9 +471,8 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         string imagepath = "";
         Chart1 = this.Chartfun(Chart1);
         Chart1.RenderType = RenderType.ImageTag;
-        imagepath = "Chart" + count + ".jpeg";
+        imagepath = "Chart" + System.Threading.Interlocked.Increment(ref count) + ".jpeg";
         Chart1.SaveImage(Server.MapPath(imagepath));
-        count++;
         imagechart.ImageUrl = imagepath;
     }
     #endregion
@@ -485,9 +482,8 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         string imagepath = "";
         Chart2 = this.Chartfun(Chart2);
         Chart2.RenderType = RenderType.ImageTag;
-        imagepath = "Chart" + count + ".jpeg";
+        imagepath = "Chart" + System.Threading.Interlocked.Increment(ref count) + ".jpeg";
         Chart2.SaveImage(Server.MapPath(imagepath));
-        count++;
         imagechart.ImageUrl = imagepath;
     }
     #endregion
