@@ -231,20 +231,15 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
                         selmenuname = selmenuname + ",'" + menuvalue + "'";
                 }
             }
-            DataSet ds = new DataSet();
-            string fromdate;
-            string todate;
-            fromdate = txtpop2from.Text;
-            todate = txtpop2to.Text;
-            string[] spilit_date = fromdate.Split('/');
+            string[] fromparts = txtpop2from.Text.Split('/');
             // The text box holds dd/MM/yyyy from the calendar extender, so the parts are swapped
             // to MM/dd/yyyy before parsing; "05/03/2024" becomes "03/05/2024". The result depends
             // on the server culture reading month first.
-            DateTime fromdate_str = Convert.ToDateTime(spilit_date[1] + '/' + spilit_date[0] + '/' + spilit_date[2]);
-            string[] spilit_date1 = todate.Split('/');
-            DateTime todate_str = Convert.ToDateTime(spilit_date1[1] + '/' + spilit_date1[0] + '/' + spilit_date1[2]);
+            DateTime fromdate = Convert.ToDateTime(fromparts[1] + '/' + fromparts[0] + '/' + fromparts[2]);
+            string[] toparts = txtpop2to.Text.Split('/');
+            DateTime todate = Convert.ToDateTime(toparts[1] + '/' + toparts[0] + '/' + toparts[2]);
             // Equal dates are rejected as well, so a range must span at least two different days.
-            if (fromdate_str >= todate_str)
+            if (fromdate >= todate)
             {
                 lblpop2error.Text = "From Date Should not be greater than or Equal to To Date";
                 lblpop2error.Visible = true;
@@ -252,7 +247,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
             }
             // Only the first row of the financial settings is read, and an empty result throws
             // into the catch below. The two values read here are not used further in this method.
-            ds = da.select_method_wo_parameter("select FinYearStart,FinYearEnd from Master_Fin_Settings where FinStdCode='1'", "text");
+            DataSet ds = da.select_method_wo_parameter("select FinYearStart,FinYearEnd from Master_Fin_Settings where FinStdCode='1'", "text");
             string term1stdate = Convert.ToString(ds.Tables[0].Rows[0]["FinYearStart"]);
             string term1enddate = Convert.ToString(ds.Tables[0].Rows[0]["FinYearEnd"]);
             // The column name chosen here is spliced into the SQL and is also the column read back
@@ -271,11 +266,11 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
             // not change the result.
             if (txtpop2sessionname.Text == "Session Name (2)")
             {
-                linechartselectquery = "select sum(a." + getqty + ") as " + getqty + ",CONVERT(nvarchar,a.index_no ) as index_no,b.dispprod_name,a.dispprod_code from INV_hostel_dyindent_det as a,INV_Hostel_DyIndent as b,(select distinct Hostel_Code from Hostel_Registration) as c where a.index_no=b.index_no and c.Hostel_Code=b.Hostel_Code and b.Hostel_Code in(" + selhostelname + ") and b.Hos_sessionblockcode in(" + selsessionname + ") and  dispprod_date >= '" + fromdate_str.ToString("MM/dd/yyyy") + "' and dispprod_date <= '" + todate_str.ToString("MM/dd/yyyy") + "' and a.dispprod_code in (" + selmenuname + ")  group by a.index_no,b.dispprod_name,a.dispprod_code,b.dispprod_date order by dispprod_date asc ";
+                linechartselectquery = "select sum(a." + getqty + ") as " + getqty + ",CONVERT(nvarchar,a.index_no ) as index_no,b.dispprod_name,a.dispprod_code from INV_hostel_dyindent_det as a,INV_Hostel_DyIndent as b,(select distinct Hostel_Code from Hostel_Registration) as c where a.index_no=b.index_no and c.Hostel_Code=b.Hostel_Code and b.Hostel_Code in(" + selhostelname + ") and b.Hos_sessionblockcode in(" + selsessionname + ") and  dispprod_date >= '" + fromdate.ToString("MM/dd/yyyy") + "' and dispprod_date <= '" + todate.ToString("MM/dd/yyyy") + "' and a.dispprod_code in (" + selmenuname + ")  group by a.index_no,b.dispprod_name,a.dispprod_code,b.dispprod_date order by dispprod_date asc ";
             }
             else
             {
-                linechartselectquery = "select sum(a." + getqty + ") as " + getqty + ",CONVERT(nvarchar,a.index_no ) as index_no,b.dispprod_name,a.dispprod_code from INV_hostel_dyindent_det as a,INV_Hostel_DyIndent as b,(select distinct Hostel_Code from Hostel_Registration) as c where a.index_no=b.index_no and c.Hostel_Code=b.Hostel_Code and b.Hostel_Code in(" + selhostelname + ") and b.Hos_sessionblockcode in(" + selsessionname + ") and dispprod_date >= '" + fromdate_str.ToString("MM/dd/yyyy") + "' and dispprod_date <= '" + todate_str.ToString("MM/dd/yyyy") + "' and a.dispprod_code in (" + selmenuname + ")  group by a.index_no,b.dispprod_name,a.dispprod_code,b.dispprod_date order by dispprod_date asc ";
+                linechartselectquery = "select sum(a." + getqty + ") as " + getqty + ",CONVERT(nvarchar,a.index_no ) as index_no,b.dispprod_name,a.dispprod_code from INV_hostel_dyindent_det as a,INV_Hostel_DyIndent as b,(select distinct Hostel_Code from Hostel_Registration) as c where a.index_no=b.index_no and c.Hostel_Code=b.Hostel_Code and b.Hostel_Code in(" + selhostelname + ") and b.Hos_sessionblockcode in(" + selsessionname + ") and dispprod_date >= '" + fromdate.ToString("MM/dd/yyyy") + "' and dispprod_date <= '" + todate.ToString("MM/dd/yyyy") + "' and a.dispprod_code in (" + selmenuname + ")  group by a.index_no,b.dispprod_name,a.dispprod_code,b.dispprod_date order by dispprod_date asc ";
             }
             // Rows come back one per index_no, item name and item code, summed over the chosen
             // column.
@@ -298,15 +293,10 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
                 Chart2.ChartAreas[0].AxisX.LineColor = ColorTranslator.FromHtml("#00cc33");
                 Chart2.ChartAreas[0].AxisY.LineColor = ColorTranslator.FromHtml("#00cc33");
                 Chart2.ChartAreas[0].AxisX.LabelStyle.Angle = 90;
-                DataView dv1 = new DataView();
-                DataView dv2 = new DataView();
-                DataView dv3 = new DataView();
                 // The filter is cleared first, because the distinct tables below are built from
                 // the default view and would otherwise keep a filter left from an earlier pass.
                 chartds.Tables[0].DefaultView.RowFilter = null;
-                DataTable productname = chartds.Tables[0].DefaultView.ToTable(true, "dispprod_name");
                 DataTable indexNo = chartds.Tables[0].DefaultView.ToTable(true, "index_no");
-                DataTable productcode = chartds.Tables[0].DefaultView.ToTable(true, "dispprod_code");
                 if (indexNo.Rows.Count > 0)
                 {
                     for (int inno = 0; inno < indexNo.Rows.Count; inno++)
@@ -319,64 +309,59 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
                         }
                         else
                         {
-                            string colorcode = "";
-                            var color = System.Drawing.Color.Empty;
                             // Each indent's series gets a random color.
-                            color = randomcolor();
-                            colorcode = ColorTranslator.ToHtml(color);
+                            Color color = randomcolor();
                             string result = string.Empty;
-                            // The filter restricts the default view to one indent, so dv2 shares
-                            // that filter and shows only this indent's rows.
+                            // The filter restricts the default view to one indent, so indentview
+                            // shares that filter and shows only this indent's rows.
                             chartds.Tables[0].DefaultView.RowFilter = "index_no ='" + indexNo.Rows[inno]["index_no"] + "'";
-                            dv2 = chartds.Tables[0].DefaultView;
+                            DataView indentview = chartds.Tables[0].DefaultView;
                             // The series name is the menu name with spaces, hyphens and digits
                             // removed, followed by the indent number, so each indent has its own.
-                            string pname = str_remove(Convert.ToString(dv2.ToTable().Rows[0]["dispprod_name"])) + " (" + indexNo.Rows[inno]["index_no"] + ")";
-                            for (int jj = 0; jj < dv2.ToTable().Rows.Count; jj++)
+                            string pname = str_remove(Convert.ToString(indentview.ToTable().Rows[0]["dispprod_name"])) + " (" + indexNo.Rows[inno]["index_no"] + ")";
+                            for (int jj = 0; jj < indentview.ToTable().Rows.Count; jj++)
                             {
                                 if (result == string.Empty)
                                 {
-                                    result = Convert.ToString(dv2.ToTable().Rows[jj][getqty]);
+                                    result = Convert.ToString(indentview.ToTable().Rows[jj][getqty]);
                                 }
                                 else
                                 {
-                                    result = result + "," + Convert.ToString(dv2.ToTable().Rows[jj][getqty]);
+                                    result = result + "," + Convert.ToString(indentview.ToTable().Rows[jj][getqty]);
                                 }
                             }
                             // The values are joined and split again, so a value that itself
                             // contains a comma would shift every later index.
-                            string[] barr = result.Split(',');
-                            Chart2.Series.Add("" + pname + "");
+                            string[] values = result.Split(',');
+                            Chart2.Series.Add(pname);
                             // Sorting happens before any points are added, so it has no effect on
                             // this series.
-                            Chart2.Series["" + pname + ""].Sort(PointSortOrder.Descending, "X");
-                            Chart2.Series["" + pname + ""].ChartArea = "ChartArea1";
-                            Chart2.Series["" + pname + ""].ChartType = SeriesChartType.Spline;
-                            Chart2.Series["" + pname + ""].Color = ColorTranslator.FromHtml(colorcode);
-                            Chart2.Series["" + pname + ""].BorderWidth = 3;
-                            Chart2.Series["" + pname + ""].BorderColor = ColorTranslator.FromHtml(colorcode);
-                            Chart2.Series["" + pname + ""].LabelBackColor = Color.LightYellow;
-                            Chart2.Series["" + pname + ""].LabelAngle = 0;
-                            for (int jj = 0; jj < dv2.ToTable().Rows.Count; jj++)
+                            Chart2.Series[pname].Sort(PointSortOrder.Descending, "X");
+                            Chart2.Series[pname].ChartArea = "ChartArea1";
+                            Chart2.Series[pname].ChartType = SeriesChartType.Spline;
+                            Chart2.Series[pname].Color = color;
+                            Chart2.Series[pname].BorderWidth = 3;
+                            Chart2.Series[pname].BorderColor = color;
+                            Chart2.Series[pname].LabelBackColor = Color.LightYellow;
+                            Chart2.Series[pname].LabelAngle = 0;
+                            for (int jj = 0; jj < indentview.ToTable().Rows.Count; jj++)
                             {
                                 // X is the item, Y its summed value.
-                                Chart2.Series[pname].Points.AddXY(dv2.ToTable().Rows[jj]["dispprod_code"], result.Split(',')[jj]);
+                                Chart2.Series[pname].Points.AddXY(indentview.ToTable().Rows[jj]["dispprod_code"], values[jj]);
                                 // A point is left without a label only when the value is exactly
                                 // "0.00"; other spellings of zero still get one.
-                                if (barr[jj] == "0.00")
+                                if (values[jj] == "0.00")
                                 {
                                 }
                                 else
                                 {
-                                    Chart2.Series["" + pname + ""].Points[jj].Label = " " + "(" + (String.Format("{0:0.00}", Convert.ToDouble(barr[jj]))) + ")" + Convert.ToString(dv2.ToTable().Rows[jj][getqty]) + " " + "";
-                                    // This assignment replaces the label set just above, so only
-                                    // "(value)" is shown, formatted to two places; 12.5 becomes
-                                    // "(12.50)".
-                                    Chart2.Series["" + pname + ""].Points[jj].Label = "(" + Convert.ToString(String.Format("{0:0.00}", Convert.ToDouble(barr[jj]))) + ")";
+                                    // The label is "(value)", formatted to two places; 12.5
+                                    // becomes "(12.50)".
+                                    Chart2.Series[pname].Points[jj].Label = "(" + String.Format("{0:0.00}", Convert.ToDouble(values[jj])) + ")";
                                 }
-                                Chart2.Series["" + pname + ""].Points[jj].Font = new System.Drawing.Font("Book Antiqua", 9, FontStyle.Bold);
-                                Chart2.Series["" + pname + ""].Points[jj].LabelForeColor = System.Drawing.Color.Black;
-                                Chart2.Series["" + pname + ""].Points[jj].LabelBackColor = Color.LightYellow;
+                                Chart2.Series[pname].Points[jj].Font = new System.Drawing.Font("Book Antiqua", 9, FontStyle.Bold);
+                                Chart2.Series[pname].Points[jj].LabelForeColor = System.Drawing.Color.Black;
+                                Chart2.Series[pname].Points[jj].LabelBackColor = Color.LightYellow;
                             }
                         }
                     }
@@ -416,7 +401,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     /// </summary>
     public string str_remove(string str)
     {
-        for (int i = 0; i < str.Count(); i++)
+        for (int i = 0; i < str.Length; i++)
         {
             if (str[i] == ' ' || str[i] == '-' || char.IsDigit(str[i]))
             {
@@ -453,12 +438,11 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     #region piepop
     protected void piepop2_Click(object sender, EventArgs e)
     {
-        string imagepath = "";
         Chart3 = this.Chartfun(Chart3);
         Chart3.RenderType = RenderType.ImageTag;
         // The counter is static and shared; each request takes its own number from it at once. It
         // restarts at zero when the app restarts, so older files are written over.
-        imagepath = "Chart" + System.Threading.Interlocked.Increment(ref count) + ".jpeg";
+        string imagepath = "Chart" + System.Threading.Interlocked.Increment(ref count) + ".jpeg";
         // The image is written into the page's folder on the server, so the process needs write
         // access there.
         Chart3.SaveImage(Server.MapPath(imagepath));
@@ -468,10 +452,9 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     #region barchartpop
     protected void barchartpop2_Click(object sender, EventArgs e)
     {
-        string imagepath = "";
         Chart1 = this.Chartfun(Chart1);
         Chart1.RenderType = RenderType.ImageTag;
-        imagepath = "Chart" + System.Threading.Interlocked.Increment(ref count) + ".jpeg";
+        string imagepath = "Chart" + System.Threading.Interlocked.Increment(ref count) + ".jpeg";
         Chart1.SaveImage(Server.MapPath(imagepath));
         imagechart.ImageUrl = imagepath;
     }
@@ -479,10 +462,9 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     #region linepop
     protected void linepop2_Click(object sender, EventArgs e)
     {
-        string imagepath = "";
         Chart2 = this.Chartfun(Chart2);
         Chart2.RenderType = RenderType.ImageTag;
-        imagepath = "Chart" + System.Threading.Interlocked.Increment(ref count) + ".jpeg";
+        string imagepath = "Chart" + System.Threading.Interlocked.Increment(ref count) + ".jpeg";
         Chart2.SaveImage(Server.MapPath(imagepath));
         imagechart.ImageUrl = imagepath;
     }
