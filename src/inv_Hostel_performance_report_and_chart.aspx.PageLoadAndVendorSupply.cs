@@ -157,26 +157,26 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     {
         txtsessionname.Text = "--Select--";
         chksessionname.Checked = false;
-        int cout = 0;
+        int count = 0;
         for (int i = 0; i < chklstsession.Items.Count; i++)
         {
             if (chklstsession.Items[i].Selected == true)
             {
-                cout = cout + 1;
-                if (cout == 1)
+                count = count + 1;
+                if (count == 1)
                 {
-                    txtsessionname.Text = "Session(" + cout + ")";
+                    txtsessionname.Text = "Session(" + count + ")";
                 }
                 else
                 {
-                    txtsessionname.Text = "Session(" + cout + ")";
+                    txtsessionname.Text = "Session(" + count + ")";
                 }
             }
-            if (cout == 0)
+            if (count == 0)
             {
                 txtsessionname.Text = "--Select--";
             }
-            if (cout == chklstsession.Items.Count)
+            if (count == chklstsession.Items.Count)
             {
                 chksessionname.Checked = true;
             }
@@ -190,26 +190,26 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     {
         txtpop6hos.Text = "--Select--";
         chkpop6hos.Checked = false;
-        int cout = 0;
+        int count = 0;
         for (int i = 0; i < chklstpop6hos.Items.Count; i++)
         {
             if (chklstpop6hos.Items[i].Selected == true)
             {
-                cout = cout + 1;
-                if (cout == 1)
+                count = count + 1;
+                if (count == 1)
                 {
-                    txtpop6hos.Text = "Hostel(" + cout + ")";
+                    txtpop6hos.Text = "Hostel(" + count + ")";
                 }
                 else
                 {
-                    txtpop6hos.Text = "Hostel(" + cout + ")";
+                    txtpop6hos.Text = "Hostel(" + count + ")";
                 }
             }
-            if (cout == 0)
+            if (count == 0)
             {
                 txtpop6hos.Text = "--Select--";
             }
-            if (cout == chklstpop6hos.Items.Count)
+            if (count == chklstpop6hos.Items.Count)
             {
                 chkpop6hos.Checked = true;
             }
@@ -246,26 +246,26 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     {
         txtpop6session.Text = "--Select--";
         chkpop6session.Checked = false;
-        int cout = 0;
+        int count = 0;
         for (int i = 0; i < chklstpop6session.Items.Count; i++)
         {
             if (chklstpop6session.Items[i].Selected == true)
             {
-                cout = cout + 1;
-                if (cout == 1)
+                count = count + 1;
+                if (count == 1)
                 {
-                    txtpop6session.Text = "Session(" + cout + ")";
+                    txtpop6session.Text = "Session(" + count + ")";
                 }
                 else
                 {
-                    txtpop6session.Text = "Session(" + cout + ")";
+                    txtpop6session.Text = "Session(" + count + ")";
                 }
             }
-            if (cout == 0)
+            if (count == 0)
             {
                 txtpop6session.Text = "--Select--";
             }
-            if (cout == chklstpop6session.Items.Count)
+            if (count == chklstpop6session.Items.Count)
             {
                 chkpop6session.Checked = true;
             }
@@ -302,26 +302,26 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     {
         txtcompar1.Text = "--Select--";
         chkdaycompar1.Checked = false;
-        int cout = 0;
+        int count = 0;
         for (int i = 0; i < chklstdaycompar1.Items.Count; i++)
         {
             if (chklstdaycompar1.Items[i].Selected == true)
             {
-                cout = cout + 1;
-                if (cout == 1)
+                count = count + 1;
+                if (count == 1)
                 {
-                    txtcompar1.Text = "Day(" + cout + ")";
+                    txtcompar1.Text = "Day(" + count + ")";
                 }
                 else
                 {
-                    txtcompar1.Text = "Day(" + cout + ")";
+                    txtcompar1.Text = "Day(" + count + ")";
                 }
             }
-            if (cout == 0)
+            if (count == 0)
             {
                 txtcompar1.Text = "--Select--";
             }
-            if (cout == chklstdaycompar1.Items.Count)
+            if (count == chklstdaycompar1.Items.Count)
             {
                 chkdaycompar1.Checked = true;
             }

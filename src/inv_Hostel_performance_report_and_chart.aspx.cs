@@ -61,14 +61,14 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         {
             txtpop2hostelname.Text = "--Select--";
             cbpop2hostel.Checked = false;
-            int cout = 0;
+            int count = 0;
             for (int i = 0; i < cblpop2hostel.Items.Count; i++)
             {
                 if (cblpop2hostel.Items[i].Selected == true)
                 {
-                    cout = cout + 1;
-                    cbpop2hostel.Checked = cout == cblpop2hostel.Items.Count;
-                    txtpop2hostelname.Text = "Host Name (" + cout + ")";
+                    count = count + 1;
+                    cbpop2hostel.Checked = count == cblpop2hostel.Items.Count;
+                    txtpop2hostelname.Text = "Host Name (" + count + ")";
                 }
                 else
                 {
@@ -109,16 +109,16 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         {
             txtpop2sessionname.Text = "--Select--";
             chkpop2session.Checked = false;
-            int cout = 0;
+            int count = 0;
             for (int i = 0; i < chklst_pop2session.Items.Count; i++)
             {
                 if (chklst_pop2session.Items[i].Selected == true)
                 {
-                    cout = cout + 1;
-                    chkpop2session.Checked = cout == chklst_pop2session.Items.Count;
+                    count = count + 1;
+                    chkpop2session.Checked = count == chklst_pop2session.Items.Count;
                     // This caption starts with a lower-case "s", so it never equals the
                     // "Session Name (2)" text tested in the Go handler.
-                    txtpop2sessionname.Text = "session Name (" + cout + ")";
+                    txtpop2sessionname.Text = "session Name (" + count + ")";
                 }
                 else
                 {
@@ -159,14 +159,14 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         {
             txtpop2menuname.Text = "--Select--";
             chkpop2menuname.Checked = false;
-            int cout = 0;
+            int count = 0;
             for (int i = 0; i < chklst_pop2menuname.Items.Count; i++)
             {
                 if (chklst_pop2menuname.Items[i].Selected == true)
                 {
-                    cout = cout + 1;
-                    chkpop2menuname.Checked = cout == chklst_pop2menuname.Items.Count;
-                    txtpop2menuname.Text = "Itemhead Name (" + cout + ")";
+                    count = count + 1;
+                    chkpop2menuname.Checked = count == chklst_pop2menuname.Items.Count;
+                    txtpop2menuname.Text = "Itemhead Name (" + count + ")";
                 }
                 else
                 {
