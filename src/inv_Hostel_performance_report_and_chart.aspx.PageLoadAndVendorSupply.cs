@@ -384,9 +384,6 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     protected void btnpop5go_Click(object sender, EventArgs e)
     {
         string vename = string.Empty;
-        string imname = string.Empty;
-        ArrayList ihist5 = new ArrayList();
-        DataSet dshist5 = new DataSet();
 
         // Old series and auto-calculated axis values are dropped first so that each Go starts from
         // an empty chart.
@@ -397,9 +394,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         Chart3.ChartAreas["ChartArea1"].AxisX.ScaleView.Position = 0;
         Chart3.ChartAreas["ChartArea1"].AxisX.ScaleView.Size = Double.NaN;
 
-        string selorder = string.Empty;
         DataTable dtRecords = new DataTable();
-        DataRow drNew;
         dtRecords.Columns.Add("Hostel");
         dtRecords.Columns.Add("Session");
         dtRecords.Columns.Add("Date");
@@ -410,7 +405,7 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
             {
                 if (vename == "")
                 {
-                    vename = Convert.ToString(chklstpop5vendorname.Items[i].Value);
+                    vename = chklstpop5vendorname.Items[i].Value;
                 }
                 else
                 {
@@ -448,19 +443,5 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
         Chart3.DataSource = dtRecords;
         Chart3.DataBind();
         DrawTotals(Chart3, dtRecords.Rows.Cast<DataRow>().Select(row => Tuple.Create(row["Hostel"] + " / " + row["Session"], (string)row["Date"], Convert.ToDouble(row["Count"]))).ToList());
-
-        Random rnd = new Random();
-        // Random.Next(999999) returns 0 to 999998, so the generated ID varies between requests.
-        string chartname = "Chart" + rnd.Next(999999);
-        Chart contact = new Chart();
-        System.Web.UI.UpdatePanel upd7 = new System.Web.UI.UpdatePanel();
-        // With Conditional mode, this panel refreshes only when it or its children trigger it.
-        upd7.ChildrenAsTriggers = true;
-        upd7.UpdateMode = System.Web.UI.UpdatePanelUpdateMode.Conditional;
-        contact.ID = chartname;
-        upd7.ContentTemplateContainer.Controls.Add(contact);
-
-
-
     }
 }
