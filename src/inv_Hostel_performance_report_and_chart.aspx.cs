@@ -275,109 +275,107 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
             // Rows come back one per index_no, item name and item code, summed over the chosen
             // column.
             chartds = da.select_method_wo_parameter(linechartselectquery, "Text");
+            Chart2.Series.Clear();
+            Chart2.ChartAreas[0].AxisX.TitleFont = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
+            Chart2.ChartAreas[0].AxisY.TitleFont = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
+            Chart2.BackColor = SystemColors.GradientInactiveCaption;
+            Chart2.Titles[0].ForeColor = System.Drawing.ColorTranslator.FromHtml("#45658e");
+            Chart2.Titles[1].ForeColor = System.Drawing.ColorTranslator.FromHtml("#45658e");
+            Chart2.Titles[0].Font = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
+            Chart2.Titles[1].Font = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
+            Chart2.ChartAreas[0].PlotAreaPosition = new System.Web.UI.DataVisualization.Charting.ElementPosition(0, 0, 100, 100);
+            Chart2.ChartAreas[0].InnerPlotPosition = new System.Web.UI.DataVisualization.Charting.ElementPosition(40, 13, 90, 60);
+            Chart2.ChartAreas[0].AxisX.LabelStyle.ForeColor = System.Drawing.ColorTranslator.FromHtml("#f20013");
+            Chart2.ChartAreas[0].AxisY.LabelStyle.ForeColor = System.Drawing.ColorTranslator.FromHtml("#f20013");
+            Chart2.ChartAreas[0].AxisX.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
+            Chart2.ChartAreas[0].AxisY.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
+            Chart2.ChartAreas[0].AxisX.LineColor = ColorTranslator.FromHtml("#00cc33");
+            Chart2.ChartAreas[0].AxisY.LineColor = ColorTranslator.FromHtml("#00cc33");
+            Chart2.ChartAreas[0].AxisX.LabelStyle.Angle = 90;
+            // The filter is cleared first, because the distinct tables below are built from
+            // the default view and would otherwise keep a filter left from an earlier pass.
+            chartds.Tables[0].DefaultView.RowFilter = null;
+            DataTable indexNo = chartds.Tables[0].DefaultView.ToTable(true, "index_no");
+            if (indexNo.Rows.Count > 0)
             {
-                Chart2.Series.Clear();
-                Chart2.ChartAreas[0].AxisX.TitleFont = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
-                Chart2.ChartAreas[0].AxisY.TitleFont = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
-                Chart2.BackColor = SystemColors.GradientInactiveCaption;
-                Chart2.Titles[0].ForeColor = System.Drawing.ColorTranslator.FromHtml("#45658e");
-                Chart2.Titles[1].ForeColor = System.Drawing.ColorTranslator.FromHtml("#45658e");
-                Chart2.Titles[0].Font = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
-                Chart2.Titles[1].Font = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
-                Chart2.ChartAreas[0].PlotAreaPosition = new System.Web.UI.DataVisualization.Charting.ElementPosition(0, 0, 100, 100);
-                Chart2.ChartAreas[0].InnerPlotPosition = new System.Web.UI.DataVisualization.Charting.ElementPosition(40, 13, 90, 60);
-                Chart2.ChartAreas[0].AxisX.LabelStyle.ForeColor = System.Drawing.ColorTranslator.FromHtml("#f20013");
-                Chart2.ChartAreas[0].AxisY.LabelStyle.ForeColor = System.Drawing.ColorTranslator.FromHtml("#f20013");
-                Chart2.ChartAreas[0].AxisX.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
-                Chart2.ChartAreas[0].AxisY.LabelStyle.Font = new System.Drawing.Font("Trebuchet MS", 10, FontStyle.Bold);
-                Chart2.ChartAreas[0].AxisX.LineColor = ColorTranslator.FromHtml("#00cc33");
-                Chart2.ChartAreas[0].AxisY.LineColor = ColorTranslator.FromHtml("#00cc33");
-                Chart2.ChartAreas[0].AxisX.LabelStyle.Angle = 90;
-                // The filter is cleared first, because the distinct tables below are built from
-                // the default view and would otherwise keep a filter left from an earlier pass.
-                chartds.Tables[0].DefaultView.RowFilter = null;
-                DataTable indexNo = chartds.Tables[0].DefaultView.ToTable(true, "index_no");
-                if (indexNo.Rows.Count > 0)
+                for (int inno = 0; inno < indexNo.Rows.Count; inno++)
                 {
-                    for (int inno = 0; inno < indexNo.Rows.Count; inno++)
+                    // Only the first value of the scalar lookup is used. A result of "0" or
+                    // empty skips that indent, so it gets no series.
+                    string itemname = da.GetFunctionv("select dispprod_name from INV_hostel_dyindent_det where index_no='" + Convert.ToString(indexNo.Rows[inno]["index_no"]).Replace("'", "''") + "'");
+                    if (itemname == "0" || itemname == "")
                     {
-                        // Only the first value of the scalar lookup is used. A result of "0" or
-                        // empty skips that indent, so it gets no series.
-                        string itemname = da.GetFunctionv("select dispprod_name from INV_hostel_dyindent_det where index_no='" + Convert.ToString(indexNo.Rows[inno]["index_no"]).Replace("'", "''") + "'");
-                        if (itemname == "0" || itemname == "")
+                    }
+                    else
+                    {
+                        // Each indent's series gets a random color.
+                        Color color = randomcolor();
+                        string result = string.Empty;
+                        // The filter restricts the default view to one indent, so indentview
+                        // shares that filter and shows only this indent's rows.
+                        chartds.Tables[0].DefaultView.RowFilter = "index_no ='" + indexNo.Rows[inno]["index_no"] + "'";
+                        DataView indentview = chartds.Tables[0].DefaultView;
+                        // The series name is the menu name with spaces, hyphens and digits
+                        // removed, followed by the indent number, so each indent has its own.
+                        string pname = str_remove(Convert.ToString(indentview.ToTable().Rows[0]["dispprod_name"])) + " (" + indexNo.Rows[inno]["index_no"] + ")";
+                        for (int jj = 0; jj < indentview.ToTable().Rows.Count; jj++)
                         {
+                            if (result == string.Empty)
+                            {
+                                result = Convert.ToString(indentview.ToTable().Rows[jj][getqty]);
+                            }
+                            else
+                            {
+                                result = result + "," + Convert.ToString(indentview.ToTable().Rows[jj][getqty]);
+                            }
                         }
-                        else
+                        // The values are joined and split again, so a value that itself
+                        // contains a comma would shift every later index.
+                        string[] values = result.Split(',');
+                        Chart2.Series.Add(pname);
+                        // Sorting happens before any points are added, so it has no effect on
+                        // this series.
+                        Chart2.Series[pname].Sort(PointSortOrder.Descending, "X");
+                        Chart2.Series[pname].ChartArea = "ChartArea1";
+                        Chart2.Series[pname].ChartType = SeriesChartType.Spline;
+                        Chart2.Series[pname].Color = color;
+                        Chart2.Series[pname].BorderWidth = 3;
+                        Chart2.Series[pname].BorderColor = color;
+                        Chart2.Series[pname].LabelBackColor = Color.LightYellow;
+                        Chart2.Series[pname].LabelAngle = 0;
+                        for (int jj = 0; jj < indentview.ToTable().Rows.Count; jj++)
                         {
-                            // Each indent's series gets a random color.
-                            Color color = randomcolor();
-                            string result = string.Empty;
-                            // The filter restricts the default view to one indent, so indentview
-                            // shares that filter and shows only this indent's rows.
-                            chartds.Tables[0].DefaultView.RowFilter = "index_no ='" + indexNo.Rows[inno]["index_no"] + "'";
-                            DataView indentview = chartds.Tables[0].DefaultView;
-                            // The series name is the menu name with spaces, hyphens and digits
-                            // removed, followed by the indent number, so each indent has its own.
-                            string pname = str_remove(Convert.ToString(indentview.ToTable().Rows[0]["dispprod_name"])) + " (" + indexNo.Rows[inno]["index_no"] + ")";
-                            for (int jj = 0; jj < indentview.ToTable().Rows.Count; jj++)
+                            // X is the item, Y its summed value.
+                            Chart2.Series[pname].Points.AddXY(indentview.ToTable().Rows[jj]["dispprod_code"], values[jj]);
+                            // A point is left without a label only when the value is exactly
+                            // "0.00"; other spellings of zero still get one.
+                            if (values[jj] == "0.00")
                             {
-                                if (result == string.Empty)
-                                {
-                                    result = Convert.ToString(indentview.ToTable().Rows[jj][getqty]);
-                                }
-                                else
-                                {
-                                    result = result + "," + Convert.ToString(indentview.ToTable().Rows[jj][getqty]);
-                                }
                             }
-                            // The values are joined and split again, so a value that itself
-                            // contains a comma would shift every later index.
-                            string[] values = result.Split(',');
-                            Chart2.Series.Add(pname);
-                            // Sorting happens before any points are added, so it has no effect on
-                            // this series.
-                            Chart2.Series[pname].Sort(PointSortOrder.Descending, "X");
-                            Chart2.Series[pname].ChartArea = "ChartArea1";
-                            Chart2.Series[pname].ChartType = SeriesChartType.Spline;
-                            Chart2.Series[pname].Color = color;
-                            Chart2.Series[pname].BorderWidth = 3;
-                            Chart2.Series[pname].BorderColor = color;
-                            Chart2.Series[pname].LabelBackColor = Color.LightYellow;
-                            Chart2.Series[pname].LabelAngle = 0;
-                            for (int jj = 0; jj < indentview.ToTable().Rows.Count; jj++)
+                            else
                             {
-                                // X is the item, Y its summed value.
-                                Chart2.Series[pname].Points.AddXY(indentview.ToTable().Rows[jj]["dispprod_code"], values[jj]);
-                                // A point is left without a label only when the value is exactly
-                                // "0.00"; other spellings of zero still get one.
-                                if (values[jj] == "0.00")
-                                {
-                                }
-                                else
-                                {
-                                    // The label is "(value)", formatted to two places; 12.5
-                                    // becomes "(12.50)".
-                                    Chart2.Series[pname].Points[jj].Label = "(" + String.Format("{0:0.00}", Convert.ToDouble(values[jj])) + ")";
-                                }
-                                Chart2.Series[pname].Points[jj].Font = new System.Drawing.Font("Book Antiqua", 9, FontStyle.Bold);
-                                Chart2.Series[pname].Points[jj].LabelForeColor = System.Drawing.Color.Black;
-                                Chart2.Series[pname].Points[jj].LabelBackColor = Color.LightYellow;
+                                // The label is "(value)", formatted to two places; 12.5
+                                // becomes "(12.50)".
+                                Chart2.Series[pname].Points[jj].Label = "(" + String.Format("{0:0.00}", Convert.ToDouble(values[jj])) + ")";
                             }
+                            Chart2.Series[pname].Points[jj].Font = new System.Drawing.Font("Book Antiqua", 9, FontStyle.Bold);
+                            Chart2.Series[pname].Points[jj].LabelForeColor = System.Drawing.Color.Black;
+                            Chart2.Series[pname].Points[jj].LabelBackColor = Color.LightYellow;
                         }
                     }
-                    // The chart stays hidden even after it is filled. Only the surrounding div is
-                    // shown.
-                    Chart2.Visible = false;
-                    itempurchaseDiv.Visible = true;
                 }
-                else
-                {
-                    // An empty query result has no indent to draw.
-                    itempurchaseDiv.Visible = false;
-                    Chart2.Visible = false;
-                    lblpop2error.Visible = false;
-                    lblnorec.Text = "No Records Found";
-                }
+                // The chart stays hidden even after it is filled. Only the surrounding div is
+                // shown.
+                Chart2.Visible = false;
+                itempurchaseDiv.Visible = true;
+            }
+            else
+            {
+                // An empty query result has no indent to draw.
+                itempurchaseDiv.Visible = false;
+                Chart2.Visible = false;
+                lblpop2error.Visible = false;
+                lblnorec.Text = "No Records Found";
             }
         }
         catch (Exception ex)
