@@ -1,5 +1,5 @@
 //------------------------------------------------------------------------------
-// The page's control fields, which the generated builders and the .3 builders assign and the
+// The page's control fields, which the builders of the generated page class assign and the
 // handlers read.
 //------------------------------------------------------------------------------
 
