@@ -55,12 +55,12 @@ namespace SqlServerStandIn
         private void BindDates()
         {
             foreach (SqliteParameter parameter in inner.Parameters)
-                if (parameter.Value is DateTime)
+                if (parameter.Value is DateTime date)
                 {
                     // Set as text: the parameter keeps the DateTime type its first value gave it,
                     // which Mono.Data.Sqlite binds as "yyyy-MM-dd HH:mm:ss", after the stored day.
                     parameter.DbType = DbType.String;
-                    parameter.Value = ((DateTime)parameter.Value).ToString(((DateTime)parameter.Value).TimeOfDay == TimeSpan.Zero ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss");
+                    parameter.Value = date.ToString(date.TimeOfDay == TimeSpan.Zero ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss");
                 }
         }
         protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
