@@ -53,9 +53,7 @@ public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : gl
 
     /// <summary>
     /// Renders by position: children 0 and 1 (the script manager and the first div) go outside the
-    /// centre block, and children 2 through 7 go inside it. The loop bound of 8 must equal the
-    /// number of children added in BuildMainContent. With fewer children, indexing throws; any
-    /// extra children would not be rendered.
+    /// centre block, and the rest, the six report sections, go inside it.
     /// </summary>
     private void RenderMainContent(HtmlTextWriter writer, Control container)
     {
@@ -65,7 +63,7 @@ public partial class hostelmod_inv_hostel_performance_report_and_chart_aspx : gl
             + "');d.style.display=d.style.display=='none'?'block':'none';return false;\">Reports</a>");
         container.Controls[1].RenderControl(writer);
         writer.Write("\r\n        <center>");
-        for (int i = 2; i < 8; i++)
+        for (int i = 2; i < container.Controls.Count; i++)
         {
             writer.Write("\r\n            ");
             container.Controls[i].RenderControl(writer);
