@@ -48,16 +48,16 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     {
         if (!IsPostBack)
         {
-            string vendorname = "select distinct M.MessMaster_Code,M.MessMaster_Name from MessMaster M";
-            BindToDropDown(chklstpop5vendorname, vendorname, "MessMaster_Name", "MessMaster_Code");
+            string vendorquery = "select distinct M.MessMaster_Code,M.MessMaster_Name from MessMaster M";
+            BindToDropDown(chklstpop5vendorname, vendorquery, "MessMaster_Name", "MessMaster_Code");
 
-            string Session = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
-            BindToDropDown(chklstsession, Session, "Session_Name", "Session_PK");
+            string sessionquery = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
+            BindToDropDown(chklstsession, sessionquery, "Session_Name", "Session_PK");
 
 
 
-            string Item = "select M.MessMaster_PK,M.MessMaster_Name from MessMaster M order by M.MessMaster_Name asc ";
-            BindToDropDown(cblitm, Item, "MessMaster_Name", "MessMaster_PK");
+            string itemquery = "select M.MessMaster_PK,M.MessMaster_Name from MessMaster M order by M.MessMaster_Name asc ";
+            BindToDropDown(cblitm, itemquery, "MessMaster_Name", "MessMaster_PK");
 
             string cmd = "select distinct Session_PK,Session_Name from Mess_SessionMaster";
             BindDropDownList(chklstpop6session, cmd, "Session_Name", "Session_PK");
@@ -356,24 +356,24 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     /// The list is cleared before binding so that only the rows returned by the query remain. The
     /// query runs as plain text, and the named columns must exist in its result.
     /// </summary>
-    public void BindToDropDown(ListControl ddlname, string value, string text, string textvalue)
+    public void BindToDropDown(ListControl ddlname, string query, string textfield, string valuefield)
     {
         ddlname.Items.Clear();
-        ddlname.DataSource = dacess.select_method_wo_parameter(value, "Text");
-        ddlname.DataTextField = text;
-        ddlname.DataValueField = textvalue;
+        ddlname.DataSource = dacess.select_method_wo_parameter(query, "Text");
+        ddlname.DataTextField = textfield;
+        ddlname.DataValueField = valuefield;
         ddlname.DataBind();
     }
 
     /// <summary>
     /// Same binding steps as BindToDropDown, kept under a separate name.
     /// </summary>
-    public void BindDropDownList(ListControl ddlname, string value, string text, string textvalue)
+    public void BindDropDownList(ListControl ddlname, string query, string textfield, string valuefield)
     {
         ddlname.Items.Clear();
-        ddlname.DataSource = dacess.select_method_wo_parameter(value, "Text");
-        ddlname.DataTextField = text;
-        ddlname.DataValueField = textvalue;
+        ddlname.DataSource = dacess.select_method_wo_parameter(query, "Text");
+        ddlname.DataTextField = textfield;
+        ddlname.DataValueField = valuefield;
         ddlname.DataBind();
     }
 
