@@ -585,7 +585,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataVisualization.Charting.Title __BuildControl__control55() {
-            global::System.Web.UI.DataVisualization.Charting.Title@__ctrl;
+            global::System.Web.UI.DataVisualization.Charting.Title @__ctrl;
             @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Title();
             @__ctrl.Docking = global::System.Web.UI.DataVisualization.Charting.Docking.Bottom;
             @__ctrl.Text = "Vendor Name";
@@ -594,7 +594,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataVisualization.Charting.Title __BuildControl__control56() {
-            global::System.Web.UI.DataVisualization.Charting.Title@__ctrl;
+            global::System.Web.UI.DataVisualization.Charting.Title @__ctrl;
             @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Title();
             @__ctrl.Docking = global::System.Web.UI.DataVisualization.Charting.Docking.Left;
             @__ctrl.Text = "Quantity Purchased";
@@ -613,7 +613,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataVisualization.Charting.LabelStyle __BuildControl__control60() {
-            global::System.Web.UI.DataVisualization.Charting.LabelStyle@__ctrl;
+            global::System.Web.UI.DataVisualization.Charting.LabelStyle @__ctrl;
             @__ctrl = new global::System.Web.UI.DataVisualization.Charting.LabelStyle();
             @__ctrl.Font = new global::System.Drawing.Font("Trebuchet MS", 8.25F);
             return @__ctrl;
@@ -621,7 +621,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataVisualization.Charting.Grid __BuildControl__control61() {
-            global::System.Web.UI.DataVisualization.Charting.Grid@__ctrl;
+            global::System.Web.UI.DataVisualization.Charting.Grid @__ctrl;
             @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Grid();
             @__ctrl.LineColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(230)))), ((int)(((byte)(230)))));
             return @__ctrl;
@@ -629,7 +629,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataVisualization.Charting.Grid __BuildControl__control62() {
-            global::System.Web.UI.DataVisualization.Charting.Grid@__ctrl;
+            global::System.Web.UI.DataVisualization.Charting.Grid @__ctrl;
             @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Grid();
             @__ctrl.Enabled = false;
             @__ctrl.LineColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(230)))), ((int)(((byte)(230)))));
@@ -638,7 +638,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataVisualization.Charting.Axis __BuildControl__control59() {
-            global::System.Web.UI.DataVisualization.Charting.Axis@__ctrl;
+            global::System.Web.UI.DataVisualization.Charting.Axis @__ctrl;
             @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Axis();
             @__ctrl.LineColor = global::System.Drawing.Color.White;
             global::System.Web.UI.DataVisualization.Charting.LabelStyle @__ctrl1;
@@ -655,7 +655,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataVisualization.Charting.LabelStyle __BuildControl__control64() {
-            global::System.Web.UI.DataVisualization.Charting.LabelStyle@__ctrl;
+            global::System.Web.UI.DataVisualization.Charting.LabelStyle @__ctrl;
             @__ctrl = new global::System.Web.UI.DataVisualization.Charting.LabelStyle();
             @__ctrl.Font = new global::System.Drawing.Font("Trebuchet MS", 8.25F);
             return @__ctrl;
@@ -663,7 +663,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataVisualization.Charting.Grid __BuildControl__control65() {
-            global::System.Web.UI.DataVisualization.Charting.Grid@__ctrl;
+            global::System.Web.UI.DataVisualization.Charting.Grid @__ctrl;
             @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Grid();
             @__ctrl.LineColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(230)))), ((int)(((byte)(230)))), ((int)(((byte)(230)))));
             return @__ctrl;
@@ -671,7 +671,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.DataVisualization.Charting.Axis __BuildControl__control63() {
-            global::System.Web.UI.DataVisualization.Charting.Axis@__ctrl;
+            global::System.Web.UI.DataVisualization.Charting.Axis @__ctrl;
             @__ctrl = new global::System.Web.UI.DataVisualization.Charting.Axis();
             @__ctrl.LineColor = global::System.Drawing.Color.White;
             @__ctrl.LabelStyle = this.__BuildControl__control64();
