@@ -377,8 +377,8 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
     }
 
     /// <summary>
-    /// This collects the selected sessions and hostels as quoted-list fragments, reads the date
-    /// range, and resets and binds the chart.
+    /// This collects the selected vendors as a quoted-list fragment, reads the date range, and
+    /// resets and binds the chart.
     /// </summary>
     protected void btnpop5go_Click(object sender, EventArgs e)
     {
