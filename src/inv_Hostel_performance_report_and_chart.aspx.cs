@@ -292,8 +292,8 @@ public partial class inv_Hostel_performance_report_and_chart : System.Web.UI.Pag
             Chart2.ChartAreas[0].AxisX.LineColor = ColorTranslator.FromHtml("#00cc33");
             Chart2.ChartAreas[0].AxisY.LineColor = ColorTranslator.FromHtml("#00cc33");
             Chart2.ChartAreas[0].AxisX.LabelStyle.Angle = 90;
-            // The filter is cleared first, because the distinct tables below are built from
-            // the default view and would otherwise keep a filter left from an earlier pass.
+            // The filter is cleared first, because the distinct table below is built from the
+            // default view and would otherwise keep a filter left from an earlier pass.
             chartds.Tables[0].DefaultView.RowFilter = null;
             DataTable indexNo = chartds.Tables[0].DefaultView.ToTable(true, "index_no");
             if (indexNo.Rows.Count > 0)
